@@ -12,8 +12,6 @@ namespace CymeVik
 {
     public partial class AddressBook : Form
     {
-        private System.Windows.Forms.TextBox txtOffice2;
-
         /// <summary>
         /// Doubles each single quote so the value can sit inside a quoted SQL literal, e.g. O'Neil
         /// becomes O''Neil. Null gives an empty literal.

@@ -11,15 +11,6 @@ namespace CymeVik
 {
     public partial class AddressBook : Form
     {
-        /// <summary>
-        /// Returns an empty string for null, so callers can always concatenate the result. Quotes
-        /// are doubled, so O'Neil becomes O''Neil.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
 

@@ -293,7 +293,7 @@ namespace CymeVik
             dgvAddressBookView.DataSource = DBM.SelectMethod("Main", "select * from AddressBook order by mem_id desc");
             dgvAddressBookView.ClearSelection();
             DataTable dt1 = DBM.SelectMethod("Main", "Select * from Family where mem_id <0");
-            dgvFamilyList.DataSource = dt1;
+            dgvFamilyList.DataSource = _dtGridFamily = dt1;
             lblCount.Text = dgvAddressBookView.Rows.Count.ToString();
         }
         #endregion Fillgrid
