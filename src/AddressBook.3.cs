@@ -551,8 +551,7 @@ namespace CymeVik
         {
 
             // Stepping only works once a record has been opened, because AId > 0 is set in
-            // celldoubleclick. Setting Selected adds this row to the selection and does not clear
-            // the others.
+            // celldoubleclick. The old selection is cleared, so only the new row is selected.
             if (AId > 0)
             {
                 if (index == 0)
@@ -561,6 +560,7 @@ namespace CymeVik
                     return;
                 }
                 index--;
+                dgvAddressBookView.ClearSelection();
                 dgvAddressBookView.Rows[index].Selected = true;
                 celldoubleclick();
             }
@@ -578,6 +578,7 @@ namespace CymeVik
                     return;
                 }
                 index++;
+                dgvAddressBookView.ClearSelection();
                 dgvAddressBookView.Rows[index].Selected = true;
                 celldoubleclick();
             }

@@ -510,6 +510,7 @@ namespace CymeVik
                     return;
                 }
                 index--;
+                dgvMember.ClearSelection();
                 dgvMember.Rows[index].Selected = true;//Previous Record
                 celldoubleclick();
             }
@@ -525,6 +526,7 @@ namespace CymeVik
                     return;
                 }
                 index++;
+                dgvMember.ClearSelection();
                 dgvMember.Rows[index].Selected = true;//Next Record
                 celldoubleclick();
             }

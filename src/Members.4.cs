@@ -397,6 +397,10 @@ namespace CymeVik
 
         private void txtMobile1_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (!(Char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar)))
+            {
+                e.Handled = true;
+            }
         }
 
 

@@ -2063,21 +2063,18 @@ namespace CymeVik
             this.conatctListToolStripMenuItem,
             this.contactListShortToolStripMenuItem});
             this.contactListToolStripMenuItem.Name = "contactListToolStripMenuItem";
-            this.contactListToolStripMenuItem.Size = new global::System.Drawing.Size(160, 22);
             this.contactListToolStripMenuItem.Text = "Contact List";
             this.contactListToolStripMenuItem.Click += new global::System.EventHandler(this.contactListToolStripMenuItem_Click);
             // 
             // conatctListToolStripMenuItem
             // 
             this.conatctListToolStripMenuItem.Name = "conatctListToolStripMenuItem";
-            this.conatctListToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.conatctListToolStripMenuItem.Text = "Full List";
             this.conatctListToolStripMenuItem.Click += new global::System.EventHandler(this.conatctListToolStripMenuItem_Click);
             // 
             // contactListShortToolStripMenuItem
             // 
             this.contactListShortToolStripMenuItem.Name = "contactListShortToolStripMenuItem";
-            this.contactListShortToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.contactListShortToolStripMenuItem.Text = "Short List";
             this.contactListShortToolStripMenuItem.Click += new global::System.EventHandler(this.contactListShortToolStripMenuItem_Click_1);
             // 
@@ -2089,34 +2086,29 @@ namespace CymeVik
             this.sticker2X8WithCountryToolStripMenuItem1,
             this.sticker2X8WithTalukaToolStripMenuItem1});
             this.stickerSheetToolStripMenuItem.Name = "stickerSheetToolStripMenuItem";
-            this.stickerSheetToolStripMenuItem.Size = new global::System.Drawing.Size(160, 22);
             this.stickerSheetToolStripMenuItem.Text = "Stickers";
             // 
             // sticker3X8WithCountryToolStripMenuItem1
             // 
             this.sticker3X8WithCountryToolStripMenuItem1.Name = "sticker3X8WithCountryToolStripMenuItem1";
-            this.sticker3X8WithCountryToolStripMenuItem1.Size = new global::System.Drawing.Size(180, 22);
             this.sticker3X8WithCountryToolStripMenuItem1.Text = "3 x 8 with country";
             this.sticker3X8WithCountryToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker3X8WithCountryToolStripMenuItem1_Click);
             // 
             // sticker3X8WithTalukaToolStripMenuItem1
             // 
             this.sticker3X8WithTalukaToolStripMenuItem1.Name = "sticker3X8WithTalukaToolStripMenuItem1";
-            this.sticker3X8WithTalukaToolStripMenuItem1.Size = new global::System.Drawing.Size(180, 22);
             this.sticker3X8WithTalukaToolStripMenuItem1.Text = "3 x 8 with taluka";
             this.sticker3X8WithTalukaToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker3X8WithTalukaToolStripMenuItem1_Click);
             // 
             // sticker2X8WithCountryToolStripMenuItem1
             // 
             this.sticker2X8WithCountryToolStripMenuItem1.Name = "sticker2X8WithCountryToolStripMenuItem1";
-            this.sticker2X8WithCountryToolStripMenuItem1.Size = new global::System.Drawing.Size(180, 22);
             this.sticker2X8WithCountryToolStripMenuItem1.Text = "2 x 8 with country";
             this.sticker2X8WithCountryToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker2X8WithCountryToolStripMenuItem1_Click);
             // 
             // sticker2X8WithTalukaToolStripMenuItem1
             // 
             this.sticker2X8WithTalukaToolStripMenuItem1.Name = "sticker2X8WithTalukaToolStripMenuItem1";
-            this.sticker2X8WithTalukaToolStripMenuItem1.Size = new global::System.Drawing.Size(180, 22);
             this.sticker2X8WithTalukaToolStripMenuItem1.Text = "2 x 8 with taluka";
             this.sticker2X8WithTalukaToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker2X8WithTalukaToolStripMenuItem1_Click);
             // 
@@ -2128,41 +2120,35 @@ namespace CymeVik
             this.coverType3ToolStripMenuItem,
             this.coverType4ToolStripMenuItem});
             this.coverToolStripMenuItem.Name = "coverToolStripMenuItem";
-            this.coverToolStripMenuItem.Size = new global::System.Drawing.Size(160, 22);
             this.coverToolStripMenuItem.Text = "Cover";
             // 
             // coverType1ToolStripMenuItem
             // 
             this.coverType1ToolStripMenuItem.Name = "coverType1ToolStripMenuItem";
-            this.coverType1ToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.coverType1ToolStripMenuItem.Text = "Cover type 1";
             this.coverType1ToolStripMenuItem.Click += new global::System.EventHandler(this.coverType1ToolStripMenuItem_Click);
             // 
             // coverType2ToolStripMenuItem
             // 
             this.coverType2ToolStripMenuItem.Name = "coverType2ToolStripMenuItem";
-            this.coverType2ToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.coverType2ToolStripMenuItem.Text = "Cover type 2";
             this.coverType2ToolStripMenuItem.Click += new global::System.EventHandler(this.coverType2ToolStripMenuItem_Click);
             // 
             // coverType3ToolStripMenuItem
             // 
             this.coverType3ToolStripMenuItem.Name = "coverType3ToolStripMenuItem";
-            this.coverType3ToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.coverType3ToolStripMenuItem.Text = "Cover type 3";
             this.coverType3ToolStripMenuItem.Click += new global::System.EventHandler(this.coverType3ToolStripMenuItem_Click);
             // 
             // coverType4ToolStripMenuItem
             // 
             this.coverType4ToolStripMenuItem.Name = "coverType4ToolStripMenuItem";
-            this.coverType4ToolStripMenuItem.Size = new global::System.Drawing.Size(180, 22);
             this.coverType4ToolStripMenuItem.Text = "Cover type 4";
             this.coverType4ToolStripMenuItem.Click += new global::System.EventHandler(this.coverType4ToolStripMenuItem_Click);
             // 
             // diaryToolStripMenuItem
             // 
             this.diaryToolStripMenuItem.Name = "diaryToolStripMenuItem";
-            this.diaryToolStripMenuItem.Size = new global::System.Drawing.Size(160, 22);
             this.diaryToolStripMenuItem.Text = "Details / Diary";
             this.diaryToolStripMenuItem.Click += new global::System.EventHandler(this.diaryToolStripMenuItem_Click);
             // 

@@ -24,12 +24,19 @@ namespace CymeVik.Tests
     {
         protected MainWin Main;
 
+        static UiTest()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PellaTix.db"));
+        }
+
         protected UiTest()
         {
-            DBM.con_close_Main();
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PellaTix.db"));
+            foreach (string table in new[] { "AddressBook", "Family", "Schedule", "SMS_Templates", "sqlite_sequence" })
+                DBM.ExecuteMethod("Main", "delete from " + table);
             DBM.str_usertype = "Main";
             DBM.suggestion_limit = 100;
+            // The windows keep the loaded contact in static fields, across windows.
+            AddressBook.AId = Members.M_ID = 0;
             Main = new MainWin();
             Main.Show();
         }
