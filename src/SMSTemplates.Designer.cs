@@ -320,6 +320,7 @@ namespace CymeVik
             this.dgvSMS.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
             this.dgvSMS.SelectionChanged += new global::System.EventHandler(this.dataGridView1_SelectionChanged);
             this.dgvSMS.UserDeletingRow += new global::System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridView1_UserDeletingRow);
+            this.dgvSMS.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.dgvSMS_KeyDown);
             // 
             // SMSTemplates
             // 

@@ -183,6 +183,16 @@ namespace CymeVik
             }
         }
 
+        private void dgvSMS_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Mono's grid raises no UserDeletingRow for the Delete key, so the key is taken here.
+            if (e.KeyCode == Keys.Delete && dgvSMS.SelectedRows.Count > 0)
+            {
+                e.Handled = true;
+                dataGridView1_UserDeletingRow(dgvSMS, new DataGridViewRowCancelEventArgs(dgvSMS.SelectedRows[0]));
+            }
+        }
+
         private void btSClear_Click(object sender, EventArgs e)
         {
             txtSName.Text = "";

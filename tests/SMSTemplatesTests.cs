@@ -79,8 +79,7 @@ namespace CymeVik.Tests
             Assert.Equal(new[] { "Birthday", "Welcome" }, Listed(grid));
 
             grid.Rows[0].Selected = true;
-            // The Delete key raises UserDeletingRow for the selected row.
-            Answer(() => Raise(grid, "OnUserDeletingRow", new DataGridViewRowCancelEventArgs(grid.Rows[0])), "Yes");
+            Answer(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), "Yes");
             Assert.Equal("Welcome", Query("select SMS_Name from SMS_Templates").Rows.Cast<System.Data.DataRow>().Single()[0]);
         }
     }
