@@ -20,6 +20,7 @@ namespace DevExpress.XtraPrinting.Preview
             Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Grid.DataSource = rows;
             Controls.Add(Grid);
+            Shown += (s, e) => Grid.AutoResizeColumns();
         }
     }
 }
