@@ -18,10 +18,10 @@ namespace CymeVik
         {
             int Chars1 = Convert.ToInt32(txtSMSText.Text.Length.ToString());
             int Chars2 = Chars1;
-            // Each 160 characters or part of one counts as one credit, plus one extra at exact
-            // multiples: 0 chars gives 1, 159 gives 1, 160 gives 2, 500 gives 4. The credit label
-            // is hidden, so only the count shows.
-            int Credits = (Chars2 / 160) + 1;
+            // Each 160 characters or part of one counts as one credit: 0 chars gives 1, 160
+            // gives 1, 161 gives 2, 500 gives 4. The credit label is hidden, so only the count
+            // shows.
+            int Credits = Math.Max(1, (Chars2 + 159) / 160);
             lblChar.Text = Chars2.ToString();
             lblCredit.Text = Credits.ToString();
         }

@@ -17,11 +17,11 @@ namespace CymeVik.Tests
             SMSTemplates sms = Open<SMSTemplates>("sMSTemplatesToolStripMenuItem");
             DataGridView grid = Get<DataGridView>(sms, "dgvSMS");
 
-            Type(sms, "txtSMSName", "Welcome", "txtSMSText", new string('a', 160));
-            Assert.Equal("160", Get<Label>(sms, "lblChar").Text);
+            Type(sms, "txtSMSName", "Welcome", "txtSMSText", new string('a', 161));
+            Assert.Equal("161", Get<Label>(sms, "lblChar").Text);
             Assert.Equal("2", Get<Label>(sms, "lblCredit").Text);
             Click(sms, "btSave");
-            Type(sms, "txtSMSName", "Birthday", "txtSMSText", "Many happy returns");
+            Type(sms, "txtSMSName", "Birthday", "txtSMSText", new string('b', 160));
             Assert.Equal("1", Get<Label>(sms, "lblCredit").Text);
             Click(sms, "btSave");
 
