@@ -76,7 +76,8 @@ namespace CymeVik
         public static DataTable SelectMethod(string con, string sql)
         {
             DataTable dt = new DataTable();
-            using (SqliteDataAdapter da = new SqliteDataAdapter(Command(sql)))
+            using (SqliteCommand cmd = Command(sql))
+            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
                 da.Fill(dt);
             return dt;
         }
