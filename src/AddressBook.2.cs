@@ -214,6 +214,8 @@ namespace CymeVik
                     // less than what GetLastID returns, so this line must run after the
                     // Addressbook insert.
                     long x = DBM.GetLastID("Main", "Addressbook", "mem_id") - 1;
+                    // The blank row kept at the end of the grid for typing is not stored.
+                    foreach (DataRow dr in _dtGridFamily.Select("FM_Name is null or FM_Name = ''")) dr.Delete();
                     // AcceptChanges clears the row states so that rows deleted in the grid are
                     // dropped, leaving only current rows to insert.
                     _dtGridFamily.AcceptChanges();
@@ -288,6 +290,8 @@ namespace CymeVik
                 // follows name2, so a rename is pushed to the schedule here.
                 DBM.ExecuteMethod("Main", "update schedule  set sc_name1 = '" + SqlText(txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim()) + "' where mem_id ='" + AId + "' and fm_id ='1'");
                 DBM.ExecuteMethod("Main", "update schedule  set sc_name1 = '" + SqlText(txtName2.Text.Trim() + " ~ " + txtCompany.Text.Trim()) + "' where mem_id ='" + AId + "' and fm_id ='2'");
+                // The blank row kept at the end of the grid for typing is not stored.
+                foreach (DataRow dr in _dtGridFamily.Select("FM_Name is null or FM_Name = ''")) dr.Delete();
                 _dtGridFamily.AcceptChanges();
                 if (_dtGridFamily.Rows.Count > 0)
                 {    

@@ -191,6 +191,7 @@ namespace CymeVik
                 // AId is an Int32 here, so placing it directly in the SQL cannot inject text.
                 _dtGridFamily = DBM.SelectMethod("Main", "Select * from Family where mem_id =" + AId);
                 dgvFamilyList.DataSource = _dtGridFamily;
+                _dtGridFamily.Rows.Add(_dtGridFamily.NewRow());
                 
             }
 
@@ -409,6 +410,8 @@ namespace CymeVik
 
         private void dataGridView2_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex == dgvFamilyList.Rows.Count - 1)
+                _dtGridFamily.Rows.Add(_dtGridFamily.NewRow());
             // Value is null for an empty cell, so ToString throws on a cell that was left blank.
             string text = dgvFamilyList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Trim();
 
@@ -519,7 +522,8 @@ namespace CymeVik
 
             if (e.KeyChar == Convert.ToChar(13))
             {
-                SendKeys.Send("{TAB}");
+                // Mono's SendKeys does nothing on X11, so the next control is selected directly.
+                SelectNextControl(ActiveControl, true, true, true, true);
             }
             if (e.KeyChar == Convert.ToChar(39))
             {

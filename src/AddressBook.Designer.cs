@@ -1424,6 +1424,9 @@ namespace CymeVik
             // 
             // dgvFamilyList
             // 
+            // Mono's DataGridView adds its own new row of a bound table twice and loses the typed
+            // text (Mono bug 12017), so the family table ends with a real blank row to type into.
+            this.dgvFamilyList.AllowUserToAddRows = false;
             this.dgvFamilyList.Location = new global::System.Drawing.Point(10, 28);
             this.dgvFamilyList.Name = "dgvFamilyList";
             this.dgvFamilyList.Size = new global::System.Drawing.Size(680, 255);

@@ -294,6 +294,7 @@ namespace CymeVik
             dgvAddressBookView.ClearSelection();
             DataTable dt1 = DBM.SelectMethod("Main", "Select * from Family where mem_id <0");
             dgvFamilyList.DataSource = _dtGridFamily = dt1;
+            _dtGridFamily.Rows.Add(_dtGridFamily.NewRow());
             lblCount.Text = dgvAddressBookView.Rows.Count.ToString();
         }
         #endregion Fillgrid

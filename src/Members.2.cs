@@ -173,6 +173,8 @@ namespace CymeVik
                     // was just assigned; changing either leaves family rows linked to the wrong
                     // member.
                     long ID = DBM.GetLastID("Main", "Addressbook", "mem_id") - 1;
+                    // The blank row kept at the end of the grid for typing is not stored.
+                    foreach (DataRow dr in dt_grid_Family.Select("FM_Name is null or FM_Name = ''")) dr.Delete();
                     // AcceptChanges commits pending edits and removes rows marked deleted, so the
                     // loop below only sees the rows the grid shows.
                     dt_grid_Family.AcceptChanges();
@@ -264,6 +266,8 @@ namespace CymeVik
                 DBM.ExecuteMethod("Main", "update schedule  set sc_name1 = '" + SqlEscape(txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim()) + "' where mem_id ='" + strMem_ID + "' and fm_id ='1'");
                 DBM.ExecuteMethod("Main", "update schedule  set sc_name1 = '" + SqlEscape(txtName2.Text.Trim() + " ~ " + txtCompany.Text.Trim()) + "' where mem_id ='" + strMem_ID + "' and fm_id ='2'");
 
+                // The blank row kept at the end of the grid for typing is not stored.
+                foreach (DataRow dr in dt_grid_Family.Select("FM_Name is null or FM_Name = ''")) dr.Delete();
                 // This must run after the delete above. Rows the user removed in the grid are
                 // dropped here so they are not inserted again.
                 dt_grid_Family.AcceptChanges();

@@ -187,6 +187,7 @@ namespace CymeVik
                 // M_ID is an int from TryParse, so only digits reach this concatenated query.
                 dt_grid_Family = DBM.SelectMethod("Main", "Select * from Family where mem_id =" + M_ID + "");
                 dgvFamily.DataSource = dt_grid_Family;
+                dt_grid_Family.Rows.Add(dt_grid_Family.NewRow());
             }
         }
         /// <summary>
@@ -418,6 +419,14 @@ namespace CymeVik
             dgvFamily.Columns["FM_Anniversary"].HeaderText = "Anniversary";
         }
         /// <summary>
+        /// Once a cell of the last family row is edited, a blank row follows it for the next member.
+        /// </summary>
+        private void dataGridView2_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == dgvFamily.Rows.Count - 1)
+                dt_grid_Family.Rows.Add(dt_grid_Family.NewRow());
+        }
+        /// <summary>
         /// Title-cases and trims any text box this handler is attached to. It also sets the office
         /// STD code from DBM's default when the city matches DBM.dcity, and clears it otherwise.
         /// </summary>
@@ -463,7 +472,8 @@ namespace CymeVik
             }
             if (e.KeyChar == (char)13)
             {
-                SendKeys.Send("{TAB}");
+                // Mono's SendKeys does nothing on X11, so the next control is selected directly.
+                SelectNextControl(ActiveControl, true, true, true, true);
             }
             if (e.KeyChar == (char)39)
             {

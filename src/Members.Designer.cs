@@ -662,11 +662,15 @@ namespace CymeVik
             // 
             // dgvFamily
             // 
+            // Mono's DataGridView adds its own new row of a bound table twice and loses the typed
+            // text (Mono bug 12017), so the family table ends with a real blank row to type into.
+            this.dgvFamily.AllowUserToAddRows = false;
             this.dgvFamily.Location = new global::System.Drawing.Point(10, 46);
             this.dgvFamily.Name = "dgvFamily";
             this.dgvFamily.Size = new global::System.Drawing.Size(865, 245);
             this.dgvFamily.TabIndex = 2;
             this.dgvFamily.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView2_DataBindingComplete);
+            this.dgvFamily.CellEndEdit += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellEndEdit);
             // 
             // btFamilyReturn
             // 

@@ -332,8 +332,8 @@ namespace CymeVik
             txtscompany.AutoCompleteCustomSource = DBM.auto_companyName;
         }
         /// <summary>
-        /// Rebinds the member grid and resets the family grid to an empty, column-only table. Both
-        /// grid selections are cleared and the member count label is refreshed.
+        /// Rebinds the member grid and resets the family grid to a table holding one blank row to
+        /// type into. Both grid selections are cleared and the member count label is refreshed.
         /// </summary>
         private void fillgrid()
         {
@@ -343,9 +343,10 @@ namespace CymeVik
             dgvMember.DataSource = DBM.SelectMethod("Main", "select * from AddressBook order by mem_id desc");
 
             // The mem_id < 0 filter is there to load the Family table's columns with no member's
-            // rows, so the family grid starts empty but already has its layout for later filling.
+            // rows, so the family grid starts with no member but already has its layout for later filling.
             dt_grid_Family = DBM.SelectMethod("Main", "Select * from Family where mem_id <0");
             dgvFamily.DataSource = dt_grid_Family;
+            dt_grid_Family.Rows.Add(dt_grid_Family.NewRow());
 
             // Clearing the selection after binding keeps the first row from looking selected when
             // the form opens.

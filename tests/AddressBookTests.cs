@@ -29,21 +29,43 @@ namespace CymeVik.Tests
             Assert.Equal("91", Get<TextBox>(book, "txtMobile1STD").Text);
 
             Type(book, "txtSalut", "Mr.", "txtName1", "Ravi Kulkarni", "txtCompany", "Kulkarni Steel", "txtCity", "Pune", "txtMobile1", "9876543210");
-            DataTable family = (DataTable)Get<DataGridView>(book, "dgvFamilyList").DataSource;
-            family.Rows.Add(null, null, "Meena", "Wife", new DateTime(1985, 3, 14));
-            family.Rows.Add(null, null, "Arjun", "Son");
             Click(book, "btProcess");
 
             DataTable stored = Query("select * from AddressBook where Name1 = 'Ravi Kulkarni'");
             Assert.Equal("9876543210", stored.Rows[0]["Mobile1"]);
-            DataTable rows = Query("select FM_Name, Name1, bdate from Family where Mem_ID = " + stored.Rows[0]["mem_id"] + " order by FM_ID");
-            Assert.Equal(new[] { "Meena", "Arjun" }, rows.Rows.Cast<DataRow>().Select(r => r["FM_Name"]).ToArray());
-            Assert.Equal("Meena ~ Ravi Kulkarni ~ Kulkarni Steel", rows.Rows[0]["Name1"]);
-            Assert.Equal(new DateTime(1752, 3, 14), rows.Rows[0]["bdate"]);
             Assert.Equal(2, List(book).Rows.Count);
 
             Click(book, "btClear");
             Assert.Equal("Pune", Get<TextBox>(book, "txtCity").Text);
+        }
+
+        [Fact]
+        public void FamilyTypedIntoTheGridIsStoredAsTyped()
+        {
+            AddressBook book = Book();
+            DataGridView family = Get<DataGridView>(book, "dgvFamilyList");
+            Type(book, "txtSalut", "Mr.", "txtName1", "Ravi Kulkarni", "txtCompany", "Kulkarni Steel", "txtMobile1", "9876543210");
+            Click(book, "btFamilyDetail");
+            TypeRow(family, "FM_Name", "meena", "FM_Relation", "wife", "FM_Birthdate", "1985-03-14");
+            TypeRow(family, "FM_Name", "arjun", "FM_Relation", "son");
+            Click(book, "btFamilyReturn");
+            Click(book, "btProcess");
+            DataTable rows = Query("select FM_Name, FM_Relation, Name1, bdate from Family order by FM_ID");
+            Assert.Equal(new[] { "Meena Wife", "Arjun Son" }, rows.Rows.Cast<DataRow>().Select(r => r["FM_Name"] + " " + r["FM_Relation"]).ToArray());
+            Assert.Equal("Meena ~ Ravi Kulkarni ~ Kulkarni Steel", rows.Rows[0]["Name1"]);
+            Assert.Equal(new DateTime(1752, 3, 14), rows.Rows[0]["bdate"]);
+
+            DoubleClick(List(book), 0);
+            Click(book, "btFamilyDetail");
+            TypeRow(family, "FM_Name", "kiran", "FM_Relation", "daughter");
+            Click(book, "btFamilyReturn");
+            Click(book, "btProcess");
+            Assert.Equal(new[] { "Meena", "Arjun", "Kiran" }, Query("select FM_Name from Family order by FM_ID").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+
+            Type(book, "txtSalut", "Ms.", "txtName1", "Asha Rao", "txtMobile1", "9123456780");
+            Click(book, "btProcess");
+            Assert.Equal(new[] { "Asha Rao", "Ravi Kulkarni" }, Names(List(book)));
+            Assert.Equal(3, Query("select * from Family").Rows.Count);
         }
 
         [Fact]
@@ -223,6 +245,9 @@ namespace CymeVik.Tests
             Assert.False(KeyRefused(book, 'a'));
             Assert.True(KeyRefused(Get<TextBox>(book, "txtMobile1"), 'x'));
             Assert.False(KeyRefused(Get<TextBox>(book, "txtMobile1"), '7'));
+            Get<TextBox>(book, "txtMobile1").Focus();
+            KeyRefused(book, '\r');
+            Assert.True(Get<TextBox>(book, "txtMobile2").Focused);
 
             DoubleClick(List(book), 0);
             Click(book, "btFamilyDetail");

@@ -28,18 +28,25 @@ namespace CymeVik.Tests
 
             Type(members, "txtName1", "Sunil Patil", "txtMobile1", "9876543210");
             Type(members, MemberFields);
-            ((DataTable)Get<DataGridView>(members, "dgvFamily").DataSource).Rows.Add(null, null, "Kavita", "Wife");
+            DataGridView family = Get<DataGridView>(members, "dgvFamily");
+            Click(members, "btFamilyDetail");
+            TypeRow(family, "FM_Name", "Kavita", "FM_Relation", "Wife");
+            TypeRow(family, "FM_Name", "Rohan", "FM_Relation", "Son");
+            Click(members, "btFamilyReturn");
             Click(members, "btProcess");
             Assert.Equal(new[] { "Sunil Patil", "Old Member" }, Names(list));
 
             DoubleClick(list, 0);
             for (int i = 0; i < MemberFields.Length; i += 2)
                 Assert.Equal(MemberFields[i + 1], Get<TextBox>(members, MemberFields[i]).Text);
-            Assert.Equal("Kavita", Get<DataGridView>(members, "dgvFamily").Rows[0].Cells["FM_Name"].Value);
+            Assert.Equal("Kavita", family.Rows[0].Cells["FM_Name"].Value);
             Type(members, "txtOccupation", "Farmer");
+            Click(members, "btFamilyDetail");
+            TypeRow(family, "FM_Name", "Asha", "FM_Relation", "Daughter");
+            Click(members, "btFamilyReturn");
             Click(members, "btProcess");
             Assert.Equal("Farmer", Query("select Occupation from AddressBook where Name1 = 'Sunil Patil'").Rows[0][0]);
-            Assert.Equal("Kavita", Query("select FM_Name from Family").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(new[] { "Kavita Wife", "Rohan Son", "Asha Daughter" }, Query("select FM_Name, FM_Relation from Family order by FM_ID").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
 
             DoubleClick(list, 0);
             Click(members, "btDelete", "Yes");
@@ -63,6 +70,9 @@ namespace CymeVik.Tests
             Assert.True(KeyRefused(Get<TextBox>(members, "txtMobile1"), 'x'));
             Assert.True(KeyRefused(Get<TextBox>(members, "txtMobile1STD"), '+'));
             Assert.False(KeyRefused(Get<TextBox>(members, "txtOfficeStd"), '2'));
+            Get<TextBox>(members, "txtMobile1").Focus();
+            KeyRefused(members, '\r');
+            Assert.True(Get<TextBox>(members, "txtMobile2").Focused);
         }
 
         [Fact]

@@ -134,6 +134,22 @@ namespace CymeVik.Tests
             return shown;
         }
 
+        /// <summary>
+        /// Types into the grid's last row as a user does, one cell after another through the
+        /// grid's own editing: column, text, column, text, ...
+        /// </summary>
+        protected static void TypeRow(DataGridView grid, params string[] cells)
+        {
+            int row = grid.Rows.Count - 1;
+            for (int i = 0; i < cells.Length; i += 2)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[cells[i]];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = cells[i + 1];
+                grid.EndEdit();
+            }
+        }
+
         protected static DataTable Query(string sql)
         {
             return DBM.SelectMethod("Main", sql);
