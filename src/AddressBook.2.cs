@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Data;
+using System.Globalization;
 using System.Net.Mail;
 
 
@@ -105,7 +106,7 @@ namespace CymeVik
                 }
                 DBM.auto_group.Add(txtGroup1.Text.TrimStart());
             }
-            if (!DBM.auto_companyName.Contains(txtCompany.Text.TrimStart())) DBM.auto_group.Add(txtGroup1.Text.TrimStart());
+            if (!DBM.auto_companyName.Contains(txtCompany.Text.TrimStart())) DBM.auto_companyName.Add(txtCompany.Text.TrimStart());
             if (!DBM.auto_group.Contains(txtGroup2.Text.TrimStart()))
             {
                 if (DBM.suggestion_count >= DBM.suggestion_limit)
@@ -124,7 +125,7 @@ namespace CymeVik
                 }
                 DBM.auto_group.Add(txtGroup3.Text.TrimStart());
             }
-            if (!DBM.auto_city.Contains(txtCity.Text.TrimStart()))
+            if (!DBM.auto_city.Contains(txtCity.Text.Trim()))
             {
                 if (DBM.suggestion_count >= DBM.suggestion_limit)
                 {
@@ -140,7 +141,7 @@ namespace CymeVik
                     if (DBM.Box_confirm("Country = " + txtCountry.Text.Trim() + " is correct.. ? ") != "Yes")
                     { return; }
                 }
-                DBM.auto_country.Add(txtCountry.Text.TrimStart());
+                DBM.auto_country.Add(txtCountry.Text.Trim());
             }
             if (!DBM.auto_state.Contains(txtState.Text.Trim()))
             {
@@ -149,7 +150,7 @@ namespace CymeVik
                     if (DBM.Box_confirm("State = " + txtState.Text.Trim() + " is correct.. ? ") != "Yes")
                     { return; }
                 }
-                DBM.auto_state.Add(txtState.Text.TrimStart());
+                DBM.auto_state.Add(txtState.Text.Trim());
             }
             if (!DBM.auto_cast.Contains(txtCast.Text.TrimStart()))
             {
@@ -189,11 +190,11 @@ namespace CymeVik
                     // For example, a birthdate of 1985/03/07 is stored in bdate as 1752/03/07.
                     // When the picker still holds _dtDefault, the default date is stored
                     // unchanged.
-                    string dt = _dtDefault.ToString("yyyy/MM/dd"), da = _dtDefault.ToString("yyyy/MM/dd");
+                    string dt = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     if (txtBirthdate.Value != _dtDefault)
-                        dt = "1752" + txtBirthdate.Value.ToString("/MM/dd");
+                        dt = "1752" + txtBirthdate.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                     if (txtAnniversary.Value != _dtDefault)
-                        da = "1752" + txtAnniversary.Value.ToString("/MM/dd");
+                        da = "1752" + txtAnniversary.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
 
 
                     DBM.ExecuteMethod("Main", "Insert into Addressbook (Type1,Type2,Group1,Group2,Group3,Relation,name1,mobile1,mobile2,mobile3,ccode,std,office,residence," +
@@ -202,7 +203,7 @@ namespace CymeVik
                     "values ('" + SqlText(txtType1.Text.Trim()) + "','" + SqlText(txtType2.Text.Trim()) + "','" + SqlText(txtGroup1.Text.Trim()) + "','" + SqlText(txtGroup2.Text.Trim()) + "','" + SqlText(txtGroup3.Text.Trim()) + "','" + SqlText(txtRelation.Text.Trim()) +
                     "','" + SqlText(txtName1.Text.Trim()) + "','" + SqlText(txtMobile1.Text.Trim()) + "','" + SqlText(txtMobile2.Text.Trim()) + "','" + SqlText(txtMobile3.Text.Trim()) + "','" + SqlText(txtMobile1STD.Text.Trim()) + "','" + SqlText(txtOfficeStd.Text.Trim()) + "','" + SqlText(txtOffice1.Text.Trim()) + "','" + SqlText(txtResidence1.Text.Trim()) +
                     "','" + SqlText(txtEmail.Text.Trim()) + "','" + SqlText(txtWeb.Text.Trim()) + "','" + SqlText(txtCast.Text.Trim()) + "','" + SqlText(txtBloodGroup.Text.Trim()) +
-                    "',#" + txtBirthdate.Value.ToString("yyyy/MM/dd") + "#,#" + txtAnniversary.Value.ToString("yyyy/MM/dd") + "#,'" +
+                    "',#" + txtBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,#" + txtAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,'" +
                     SqlText(txtCompany.Text.Trim()) + "','" + SqlText(txtPosition.Text.Trim()) + "','" + SqlText(txtAdd1.Text.Trim()) +
                     "','" + SqlText(txtAdd2.Text.Trim()) + "','" + SqlText(txtAdd3.Text.Trim()) + "','" + SqlText(txtCity.Text.Trim()) +
                     "','" + SqlText(TxtTaluka.Text.Trim()) + "','" + SqlText(TxtDistrict.Text.Trim()) +
@@ -228,11 +229,11 @@ namespace CymeVik
                             // Caps the composite "member ~ contact ~ company" label at 70
                             // characters by keeping the first 70. Shorter labels pass through as
                             // they are.
-                            if (name1.Length >= 70) { name1 = name1.Remove(70); }
+                            if (name1.Length > 70) { name1 = name1.Remove(70); }
                             string mobile = dr["FM_Mobile"].ToString().Trim();
-                            string fdate = _dtDefault.ToString("yyyy/MM/dd"), ndate = _dtDefault.ToString("yyyy/MM/dd");
+                            string fdate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), ndate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
-                            string dt1 = _dtDefault.ToString("yyyy/MM/dd"), da1 = _dtDefault.ToString("yyyy/MM/dd");
+                            string dt1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                             // An empty birthdate cell leaves both the full date and the 1752
                             // month/day value at _dtDefault. A non-empty one must parse with
@@ -240,14 +241,14 @@ namespace CymeVik
                             // inserts.
                             if (dr["FM_Birthdate"].ToString().Trim() != "")
                             {
-                                fdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd");
-                                dt1 = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd");
+                                fdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                                dt1 = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
 
                             if (dr["FM_Anniversary"].ToString().Trim() != "")
                             {
-                                ndate = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd");
-                                da1 = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd");
+                                ndate = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                                da1 = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
 
 
@@ -261,20 +262,20 @@ namespace CymeVik
             }
             else //Update to Data
             {
-                string dt = _dtDefault.ToString("yyyy/MM/dd"), da = _dtDefault.ToString("yyyy/MM/dd");
+                string dt = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                 if (txtBirthdate.Value != _dtDefault)
-                    dt = "1752" + txtBirthdate.Value.ToString("/MM/dd");
+                    dt = "1752" + txtBirthdate.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                 if (txtAnniversary.Value != _dtDefault)
-                    da = "1752" + txtAnniversary.Value.ToString("/MM/dd");
+                    da = "1752" + txtAnniversary.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
 
                 DBM.con_open_Main();
                 DBM.ExecuteMethod("Main", "Update Addressbook set Type1='" + SqlText(txtType1.Text) + "',Type2='" + SqlText(txtType2.Text) + "',Group1='" + SqlText(txtGroup1.Text) + "'," +
                 "Group2='" + SqlText(txtGroup2.Text) + "',Group3='" + SqlText(txtGroup3.Text) + "',Relation= '" + SqlText(txtRelation.Text) + "',name1='" + SqlText(txtName1.Text) + "'," +
                 "mobile1='" + SqlText(txtMobile1.Text) + "',mobile2='" + SqlText(txtMobile2.Text) + "',mobile3='" + SqlText(txtMobile3.Text) + "',ccode='" + SqlText(txtMobile1STD.Text) + "'," +
                 "std='" + SqlText(txtOfficeStd.Text) + "',office='" + SqlText(txtOffice1.Text) + "',residence='" + SqlText(txtResidence1.Text) + "',email='" + SqlText(txtEmail.Text) + "'," +
-                "web='" + SqlText(txtWeb.Text) + "',cast1='" + SqlText(txtCast.Text) + "',bgroup='" + SqlText(txtBloodGroup.Text) + "',birthdate=#" + txtBirthdate.Value.ToString("yyyy/MM/dd") + "#," +
-                "anniversary=#" + txtAnniversary.Value.ToString("yyyy/MM/dd") + "#,company='" + SqlText(txtCompany.Text) + "',position1='" + SqlText(txtPosition.Text) + "',address1='" + SqlText(txtAdd1.Text) +
+                "web='" + SqlText(txtWeb.Text) + "',cast1='" + SqlText(txtCast.Text) + "',bgroup='" + SqlText(txtBloodGroup.Text) + "',birthdate=#" + txtBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#," +
+                "anniversary=#" + txtAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,company='" + SqlText(txtCompany.Text) + "',position1='" + SqlText(txtPosition.Text) + "',address1='" + SqlText(txtAdd1.Text) +
                 "',address2='" + SqlText(txtAdd2.Text) + "',address3='" + SqlText(txtAdd3.Text) + "',city='" + SqlText(txtCity.Text) + "',taluka='" + SqlText(TxtTaluka.Text.Trim()) + "', dist='" + SqlText(TxtDistrict.Text.Trim()) + "', state='" + SqlText(txtState.Text) + "',pinzip='" + SqlText(txtPin.Text) +
                 "',country='" + SqlText(txtCountry.Text) + "',salut2='" + SqlText(TxtSalut2.Text.Trim()) + "', name2='" + SqlText(txtName2.Text) +
                 "',name2mobile='" + SqlText(txtMobileName2.Text) + "',name2ccode='" + SqlText(txtMobileName2STD.Text) + "',pan_no='" + SqlText(txtPan.Text) + "',resaddress1='" + SqlText(txtRAdd1.Text) +
@@ -298,22 +299,22 @@ namespace CymeVik
                     foreach (DataRow dr in _dtGridFamily.Rows)
                     {
                         string name1 = dr["fM_Name"].ToString().Trim() + " ~ " + txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim();
-                        if (name1.Length >= 70) { name1 = name1.Remove(70); }
+                        if (name1.Length > 70) { name1 = name1.Remove(70); }
                         string mobile = dr["FM_Mobile"].ToString().Trim();
 
-                        string fdate = _dtDefault.ToString("yyyy/MM/dd"), ndate = _dtDefault.ToString("yyyy/MM/dd");
-                        string dt1 = _dtDefault.ToString("yyyy/MM/dd"), da1 = _dtDefault.ToString("yyyy/MM/dd");
+                        string fdate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), ndate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        string dt1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                         if (dr["FM_Birthdate"].ToString().Trim() != "")
                         {
-                            fdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd");
-                            dt1 = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd");
+                            fdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            dt1 = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
 
                         if (dr["FM_Anniversary"].ToString().Trim() != "")
                         {
-                            ndate = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd");
-                            da1 = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd");
+                            ndate = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            da1 = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
 
                         DBM.ExecuteMethod("Main", "Insert into Family (mem_id,FM_Name,FM_Relation,FM_Birthdate,FM_Anniversary,FM_CCode," +

@@ -250,8 +250,8 @@ namespace CymeVik
                 DBM.con_open_Main();
                 DataTable _dt = new DataTable();
                 // The left join to family lets a family member's name or mobile find the contact.
-                // A contact with several matching family rows is returned once per matching row.
-                _dt = DBM.SelectMethod("Main", "select a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where " + srch + " order by a.mem_id desc");
+                // distinct lists a contact with several matching family rows once.
+                _dt = DBM.SelectMethod("Main", "select distinct a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where " + srch + " order by a.mem_id desc");
                 dgvAddressBookView.DataSource = _dt;
             }
             else
@@ -323,7 +323,7 @@ namespace CymeVik
                     // stored bdate/adate values must use year 1752 for a match. A birthday of 14
                     // March 1985 becomes "1752/03/14". The # delimiters are Access/Jet date
                     // literal syntax.
-                    string Bdate1 = "1752" + txtSBirthdate.Value.ToString("/MM/dd");
+                    string Bdate1 = "1752" + txtSBirthdate.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                     // The extra "<> #1900/01/01#" term keeps rows whose date was never entered out
                     // of the date match.
                     srch += " and bdate=#" + Bdate1 + "# and bdate<> #1900/01/01# ";
@@ -331,7 +331,7 @@ namespace CymeVik
 
                 if (Adate != "1900-01-01")
                 {
-                    string Adate1 = "1752" + txtSAnniversary.Value.ToString("/MM/dd");
+                    string Adate1 = "1752" + txtSAnniversary.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                     srch += " and adate=#" + Adate1 + "# and adate<> #1900/01/01# ";
                 }
 

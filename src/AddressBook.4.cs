@@ -536,7 +536,7 @@ namespace CymeVik
                 string strResid;
 
                 // Fillers are appended after the real contacts. They take effect on the sheet only
-                // through the Company sort further down.
+                // through the sort further down.
                 foreach (DataRow dr in dbOld.Rows)
                 {
                     strResid = dr["ResDefault"].ToString().Trim();
@@ -544,8 +544,8 @@ namespace CymeVik
                     if (strResid == "T")
                     {
                         dr["Company"] = "";
-                        // Sticker sheets swap only these address fields. Taluka and Dist keep
-                        // their office values even for home-address contacts.
+                        // The country sheet prints no Taluka or Dist, so only these address
+                        // fields are swapped; the Taluka sheets swap those too.
                         dr["Address1"] = dr["ResAddress1"].ToString().Trim();
                         dr["Address2"] = dr["ResAddress2"].ToString().Trim();
                         dr["Address3"] = dr["ResAddress3"].ToString().Trim();
@@ -569,7 +569,10 @@ namespace CymeVik
                         dr["Office"].ToString().Trim();
                 }
 
-                dbOld.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dbOld.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dbOld.DefaultView.Sort = "Filler desc, Company";
 
                 DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
                 // The 3x8 layout file fixes label size and order on the sheet. The filler count
@@ -642,6 +645,8 @@ namespace CymeVik
                         dr["PinZip"] = dr["ResPinZip"].ToString().Trim();
                         dr["State"] = dr["ResState"].ToString().Trim();
                         dr["Country"] = dr["ResCountry"].ToString().Trim();
+                        dr["Taluka"] = dr["ResTaluka"].ToString().Trim();
+                        dr["Dist"] = dr["ResDist"].ToString().Trim();
 
                         //Office
                         dr["Office"] = dr["Residence"].ToString().Trim();
@@ -655,7 +660,10 @@ namespace CymeVik
                         dr["Office"].ToString().Trim();
                 }
 
-                dbOld.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dbOld.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dbOld.DefaultView.Sort = "Filler desc, Company";
 
                 DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
                 // The Taluka variant uses the same data as the country sheet. Only the layout file

@@ -74,9 +74,10 @@ namespace CymeVik
                 }
 
 
-                // The sort sets the order of rows through the view, with filler rows sorted by
-                // their "." Company like any other row.
-                temp1_rpt.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                temp1_rpt.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                temp1_rpt.DefaultView.Sort = "Filler desc, Company";
 
                 XtraReport alp_reprt1 = new XtraReport();
                 // The sticker layout is loaded from the report folder at runtime. The report reads
@@ -159,13 +160,18 @@ namespace CymeVik
                         tr["PinZip"] = tr["ResPinZip"].ToString().Trim();
                         tr["State"] = tr["ResState"].ToString().Trim();
                         tr["Country"] = tr["ResCountry"].ToString().Trim();
+                        tr["Taluka"] = tr["ResTaluka"].ToString().Trim();
+                        tr["Dist"] = tr["ResDist"].ToString().Trim();
                         tr["Office"] = tr["Residence"].ToString().Trim();
                     }
                     tr["Mobile1"] = "(" + tr["CCode"].ToString().Trim() + ")" + tr["Mobile1"].ToString().Trim() + "," + tr["Mobile2"].ToString().Trim() + ",(" + tr["STD"].ToString().Trim() + ")" + tr["Office"].ToString().Trim();
                 }
 
 
-                temp1_rpt.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                temp1_rpt.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                temp1_rpt.DefaultView.Sort = "Filler desc, Company";
 
                 XtraReport alp_reprt1 = new XtraReport();
                 alp_reprt1.LoadLayout(DBM.reportpath + @"\StickerSheetTaluka2x8.repx");

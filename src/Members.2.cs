@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace CymeVik
@@ -92,7 +93,7 @@ namespace CymeVik
                 if (DBM.suggestion_count >= DBM.suggestion_limit && DBM.Box_confirm("Group3 = " + txtGroup3.Text.Trim() + " is correct.. ? ") != "Yes") return;
                 DBM.auto_group.Add(txtGroup3.Text.TrimStart());
             }
-            if (!DBM.auto_city.Contains(txtCity.Text.TrimStart()))
+            if (!DBM.auto_city.Contains(txtCity.Text.Trim()))
             {
                 if (DBM.suggestion_count >= DBM.suggestion_limit && DBM.Box_confirm("City = " + txtCity.Text.Trim() + " is correct.. ? ") != "Yes") return;
                 DBM.auto_city.Add(txtCity.Text.Trim());
@@ -100,12 +101,12 @@ namespace CymeVik
             if (!DBM.auto_country.Contains(txtCountry.Text.Trim()))
             {
                 if (DBM.suggestion_count >= DBM.suggestion_limit && DBM.Box_confirm("Country = " + txtCountry.Text.Trim() + " is correct.. ? ") != "Yes") return;
-                DBM.auto_country.Add(txtCountry.Text.TrimStart());
+                DBM.auto_country.Add(txtCountry.Text.Trim());
             }
             if (!DBM.auto_state.Contains(txtState.Text.Trim()))
             {
                 if (DBM.suggestion_count >= DBM.suggestion_limit && DBM.Box_confirm("State = " + txtState.Text.Trim() + " is correct.. ? ") != "Yes") return;
-                DBM.auto_state.Add(txtState.Text.TrimStart());
+                DBM.auto_state.Add(txtState.Text.Trim());
             }
             if (!DBM.auto_cast.Contains(txtCast.Text.TrimStart()))
             {
@@ -135,18 +136,18 @@ namespace CymeVik
                 {
                     // bdate and adate keep dt_default when the picker is left at its default, so
                     // an unset date is never stored as 1752 plus the default's month and day.
-                    string str_bdate = dt_default.ToString("yyyy/MM/dd");
-                    string str_adate = dt_default.ToString("yyyy/MM/dd");
+                    string str_bdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                    string str_adate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     if (txtBirthdate.Value != dt_default)
                     {
                         // The year is fixed at 1752 so bdate keeps only month and day. Every
                         // member then sorts and matches on the same year, for example 1985/03/14
                         // is stored as 1752/03/14. The full date still goes into birthdate.
-                        str_bdate = "1752" + txtBirthdate.Value.ToString("/MM/dd");
+                        str_bdate = "1752" + txtBirthdate.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                     }
                     if (txtAnniversary.Value != dt_default)
                     {
-                        str_adate = "1752" + txtAnniversary.Value.ToString("/MM/dd");
+                        str_adate = "1752" + txtAnniversary.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                     }
                     int annualIncome = 0;
                     // Income that is not a valid integer is saved as 0 rather than stopping the
@@ -160,7 +161,7 @@ namespace CymeVik
                     "','" + SqlEscape(txtRelation.Text.Trim()) + "','" + SqlEscape(txtName1.Text.Trim()) + "','" + SqlEscape(txtMobile1.Text.Trim()) + "','" + SqlEscape(txtMobile2.Text.Trim()) + "','" + SqlEscape(txtMobile3.Text.Trim()) +
                     "','" + SqlEscape(txtMobile1STD.Text.Trim()) + "','" + SqlEscape(txtOfficeStd.Text.Trim()) + "','" + SqlEscape(txtOffice1.Text.Trim()) + "','" + SqlEscape(txtResidence1.Text.Trim()) +
                     "','" + SqlEscape(txtEmail.Text.Trim()) + "','" + SqlEscape(txtWeb.Text.Trim()) + "','" + SqlEscape(txtCast.Text.Trim()) + "','" + SqlEscape(txtBloodGroup.Text.Trim()) +
-                    "',#" + txtBirthdate.Value.ToString("yyyy/MM/dd") + "#,#" + txtAnniversary.Value.ToString("yyyy/MM/dd") + "#,'" + SqlEscape(txtCompany.Text.Trim()) + "','" + SqlEscape(txtPosition.Text.Trim()) +
+                    "',#" + txtBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,#" + txtAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,'" + SqlEscape(txtCompany.Text.Trim()) + "','" + SqlEscape(txtPosition.Text.Trim()) +
                     "','" + SqlEscape(txtAdd1.Text.Trim()) + "','" + SqlEscape(txtAdd2.Text.Trim()) + "','" + SqlEscape(txtAdd3.Text.Trim()) + "','" + SqlEscape(txtCity.Text.Trim()) + "','" + SqlEscape(TxtTaluka.Text.Trim()) + "','" + SqlEscape(TxtDistrict.Text.Trim()) +
                     "','" + SqlEscape(txtState.Text.Trim()) + "','" + SqlEscape(txtPin.Text.Trim()) + "','" + SqlEscape(txtCountry.Text.Trim()) + "','" + SqlEscape(TxtSalut2.Text.Trim()) + "','" + SqlEscape(txtName2.Text.Trim()) +
                     "','" + SqlEscape(txtMobileName2.Text.Trim()) + "','" + SqlEscape(txtMobileName2STD.Text.Trim()) + "','" + SqlEscape(txtPan.Text.Trim()) + "','" + SqlEscape(txtRAdd1.Text.Trim()) + "','" + SqlEscape(txtRAdd2.Text.Trim()) +
@@ -187,15 +188,15 @@ namespace CymeVik
                             // edited. The result is cut to 70 characters, so a 75-character result
                             // keeps its first 70.
                             string str = dr["fM_Name"].ToString().Trim() + " ~ " + txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim();
-                            if (str.Length >= 70)
+                            if (str.Length > 70)
                             {
                                 str = str.Remove(70);
                             }
 
-                            string strName1 = dt_default.ToString("yyyy/MM/dd");
-                            string strAnniversary = dt_default.ToString("yyyy/MM/dd");
-                            string strBirthdate = dt_default.ToString("yyyy/MM/dd");
-                            string stradate = dt_default.ToString("yyyy/MM/dd");
+                            string strName1 = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            string strAnniversary = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            string strBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            string stradate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                             if (dr["FM_Birthdate"].ToString().Trim() != "")
                             {
                                 // FM_Birthdate keeps the full date and bdate keeps the 1752
@@ -203,13 +204,13 @@ namespace CymeVik
                                 // cell leaves both at dt_default. A non-empty value that is not a
                                 // date makes Convert.ToDateTime throw after the member row is
                                 // already written.
-                                strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd");
-                                strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd");
+                                strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                                strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
                             if (dr["FM_Anniversary"].ToString().Trim() != "")
                             {
-                                strAnniversary = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd");
-                                stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd");
+                                strAnniversary = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                                stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
                             DBM.ExecuteMethod("Main", "Insert into Family (mem_id,FM_Name,FM_Relation,FM_Birthdate,FM_Anniversary,FM_CCode,FM_Mobile,name1,bdate,adate,BloodGroup,Education,Occupation) values ('" + ID + "','" + SqlEscape(dr["FM_Name"])
                                 + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strName1 + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])
@@ -223,15 +224,15 @@ namespace CymeVik
             {
                 //Editing existing Member
                 string strMem_ID = dgvMember.Rows[index].Cells["mem_id"].Value.ToString().Trim();
-                string str_bdate = dt_default.ToString("yyyy/MM/dd");
-                string str_adate = dt_default.ToString("yyyy/MM/dd");
+                string str_bdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                string str_adate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                 if (txtBirthdate.Value != dt_default)
                 {
-                    str_bdate = "1752" + txtBirthdate.Value.ToString("/MM/dd");
+                    str_bdate = "1752" + txtBirthdate.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                 }
                 if (txtAnniversary.Value != dt_default)
                 {
-                    str_adate = "1752" + txtAnniversary.Value.ToString("/MM/dd");
+                    str_adate = "1752" + txtAnniversary.Value.ToString("/MM/dd", CultureInfo.InvariantCulture);
                 }
                 int annualIncome = 0;
                 Int32.TryParse(txtAnnualIncome.Text, out annualIncome);
@@ -244,8 +245,8 @@ namespace CymeVik
                     "',mobile1='" + SqlEscape(txtMobile1.Text) + "',mobile2='" + SqlEscape(txtMobile2.Text) + "',mobile3='" + SqlEscape(txtMobile3.Text) +
                     "',ccode='" + SqlEscape(txtMobile1STD.Text) + "',std='" +
                     SqlEscape(txtOfficeStd.Text) + "',office='" + SqlEscape(txtOffice1.Text) + "',residence='" + SqlEscape(txtResidence1.Text) +
-                    "',email='" + SqlEscape(txtEmail.Text) + "',web='" + SqlEscape(txtWeb.Text) + "',cast1='" + SqlEscape(txtCast.Text) + "',bgroup='" + SqlEscape(txtBloodGroup.Text) + "',birthdate=#" + txtBirthdate.Value.ToString("yyyy/MM/dd") +
-                    "#,anniversary=#" + txtAnniversary.Value.ToString("yyyy/MM/dd") + "#,company='" + SqlEscape(txtCompany.Text) + "',position1='" + SqlEscape(txtPosition.Text) +
+                    "',email='" + SqlEscape(txtEmail.Text) + "',web='" + SqlEscape(txtWeb.Text) + "',cast1='" + SqlEscape(txtCast.Text) + "',bgroup='" + SqlEscape(txtBloodGroup.Text) + "',birthdate=#" + txtBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) +
+                    "#,anniversary=#" + txtAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) + "#,company='" + SqlEscape(txtCompany.Text) + "',position1='" + SqlEscape(txtPosition.Text) +
                     "',address1='" + SqlEscape(txtAdd1.Text) + "',address2='" + SqlEscape(txtAdd2.Text) + "',address3='" + SqlEscape(txtAdd3.Text) + "',city='" + SqlEscape(txtCity.Text) + "',taluka='" + SqlEscape(TxtTaluka.Text.Trim()) + "', dist='" + SqlEscape(TxtDistrict.Text.Trim()) + "', state='" + SqlEscape(txtState.Text) +
                     "',pinzip='" + SqlEscape(txtPin.Text) + "',country='" + SqlEscape(txtCountry.Text) + "',salut2='" + SqlEscape(TxtSalut2.Text.Trim()) + "', name2='" + SqlEscape(txtName2.Text) +
                     "',name2mobile='" + SqlEscape(txtMobileName2.Text) + "',name2ccode='" + SqlEscape(txtMobileName2STD.Text) +
@@ -276,24 +277,24 @@ namespace CymeVik
                     foreach (DataRow dr in dt_grid_Family.Rows)
                     {
                         string str = dr["fM_Name"].ToString().Trim() + " ~ " + txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim();
-                        if (str.Length >= 70)
+                        if (str.Length > 70)
                         {
                             str = str.Remove(70);
                         }
 
-                        string strName1 = dt_default.ToString("yyyy/MM/dd");
-                        string strAnniversary = dt_default.ToString("yyyy/MM/dd");
-                        string strBirthdate = dt_default.ToString("yyyy/MM/dd");
-                        string stradate = dt_default.ToString("yyyy/MM/dd");
+                        string strName1 = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        string strAnniversary = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        string strBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        string stradate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         if (dr["FM_Birthdate"].ToString().Trim() != "")
                         {
-                            strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd");
-                            strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd");
+                            strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
                         if (dr["FM_Anniversary"].ToString().Trim() != "")
                         {
-                            strAnniversary = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd");
-                            stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd");
+                            strAnniversary = Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
                         DBM.ExecuteMethod("Main", "Insert into Family (mem_id,FM_Name,FM_Relation,FM_Birthdate,FM_Anniversary,FM_CCode,FM_Mobile,name1,bdate,adate,BloodGroup,Education,Occupation) values ('" + strMem_ID + "','" + SqlEscape(dr["FM_Name"])
                             + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strName1 + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])

@@ -272,7 +272,7 @@ namespace CymeVik
                 //MagicSearch
                 string s = SqlText(TxtMagicSearch.Text.Trim());
                 // The join to family is a left join, so members with no family rows can still
-                // match. A member with several family rows can appear once for each row.
+                // match. distinct lists a member with several family rows once.
                 Where = "  a.Group1 like '%" + s + "%' or a.Group2 like  '%" + s + "%'  or a.Group3 like  '%" + s + "%' or a.Type1 like '%" + s + "%'"
                     + "  or a.type2 like  '%" + s + "%' or a.relation like '%" + s + "%'  or a.salut like '%" + s + "%' or a.name1 like '%" + s + "%'"
                     + "  or  a.name2 like '%" + s + "%'  or a.mobile1 like '%" + s + "%'  or a.mobile2 like '%" + s + "%'  or a.mobile3 like '%" + s + "%'"
@@ -291,7 +291,7 @@ namespace CymeVik
                 DBM.con_open_Main();
                 // This join query is the only one that uses the table aliases a and f. The field
                 // search below queries AddressBook alone with unqualified column names.
-                dgvMember.DataSource = DBM.SelectMethod("Main", "select a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where "  + Where + " order by a.mem_id desc");
+                dgvMember.DataSource = DBM.SelectMethod("Main", "select distinct a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where "  + Where + " order by a.mem_id desc");
             }
             else
             {
@@ -342,8 +342,8 @@ namespace CymeVik
                 // set" value that the clear button writes, so a picker left on that date adds no
                 // filter.
                 string Birthdate, Anniversary;
-                Birthdate = txtSBirthdate.Value.ToString("yyyy/MM/dd");
-                Anniversary = txtSAnniversary.Value.ToString("yyyy/MM/dd");
+                Birthdate = txtSBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                Anniversary = txtSAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                 if (txtSBirthdate.Value.Date != new DateTime(1900, 1, 1))
                 {
                     Where += " and birthdate = #" + Birthdate + "#";

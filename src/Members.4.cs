@@ -140,13 +140,14 @@ namespace CymeVik
 
                 }
 
-                // Sorting by Company also reorders the filler rows and the residence rows, whose
-                // Company is "." and "" respectively.
-                dt1.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dt1.DefaultView.Sort = "Filler desc, Company";
                 {
                     XtraReport xtraReport1 = new XtraReport();
-                    // This layout differs from the Taluka variants only in the file loaded. The
-                    // sticker swap does not copy ResTaluka or ResDist.
+                    // This layout differs from the Taluka variants only in the file loaded and
+                    // the ResTaluka and ResDist swap, since it prints no Taluka or Dist.
                     xtraReport1.LoadLayout(DBM.reportpath + "\\StickerSheet3x8.repx");
                     xtraReport1.DataSource = dt1;
                     xtraReport1.DataMember = "AddressBook";
@@ -212,17 +213,20 @@ namespace CymeVik
                         dr["PinZip"] = dr["ResPinZip"].ToString().Trim();
                         dr["State"] = dr["ResState"].ToString().Trim();
                         dr["Country"] = dr["ResCountry"].ToString().Trim();
+                        dr["Taluka"] = dr["ResTaluka"].ToString().Trim();
+                        dr["Dist"] = dr["ResDist"].ToString().Trim();
                         dr["Office"] = dr["Residence"].ToString().Trim();
                     }
                     dr["Mobile1"] = "(" + dr["CCode"].ToString().Trim() + ")" + dr["Mobile1"].ToString().Trim() + "," + dr["Mobile2"].ToString().Trim() + ",(" + dr["STD"].ToString().Trim() + ")" + dr["Office"].ToString().Trim();
 
                 }
 
-                dt1.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dt1.DefaultView.Sort = "Filler desc, Company";
                 {
                     XtraReport xtraReport1 = new XtraReport();
-                    // Taluka and Dist are not swapped here, so residence contacts keep their
-                    // office Taluka and Dist on this layout.
                     xtraReport1.LoadLayout(DBM.reportpath + "\\StickerSheetTaluka3x8.repx");
                     xtraReport1.DataSource = dt1;
                     xtraReport1.DataMember = "AddressBook";
@@ -292,7 +296,10 @@ namespace CymeVik
 
                 }
 
-                dt1.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dt1.DefaultView.Sort = "Filler desc, Company";
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     // Only the layout file differs from the 3x8 country handler.
@@ -357,13 +364,18 @@ namespace CymeVik
                         dr["PinZip"] = dr["ResPinZip"].ToString().Trim();
                         dr["State"] = dr["ResState"].ToString().Trim();
                         dr["Country"] = dr["ResCountry"].ToString().Trim();
+                        dr["Taluka"] = dr["ResTaluka"].ToString().Trim();
+                        dr["Dist"] = dr["ResDist"].ToString().Trim();
                         dr["Office"] = dr["Residence"].ToString().Trim();
                     }
                     dr["Mobile1"] = "(" + dr["CCode"].ToString().Trim() + ")" + dr["Mobile1"].ToString().Trim() + "," + dr["Mobile2"].ToString().Trim() + ",(" + dr["STD"].ToString().Trim() + ")" + dr["Office"].ToString().Trim();
 
                 }
 
-                dt1.DefaultView.Sort = " Company";
+                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
+                // blanked above, so they take the used labels; the contacts follow by Company.
+                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
+                dt1.DefaultView.Sort = "Filler desc, Company";
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     // Only the layout file differs from the 3x8 Taluka handler.
@@ -417,7 +429,7 @@ namespace CymeVik
                 foreach (DataRow dr in dt1.Rows)
                 {
                     str_res = dr["ResDefault"].ToString().Trim();
-                    // Covers also copy ResTaluka and ResDist, unlike the sticker handlers.
+                    // Covers also copy ResTaluka and ResDist, like the Taluka sticker handlers.
                     if (str_res == "T")
                     {
                         dr["Company"] = "";

@@ -303,6 +303,9 @@ namespace CymeVik
             // dgvSMS
             // 
             this.dgvSMS.AllowUserToAddRows = false;
+            // Mono's grid drops the selected row on the Delete key whatever its KeyDown handler
+            // decides, so the key is left to dgvSMS_KeyDown alone.
+            this.dgvSMS.AllowUserToDeleteRows = false;
             this.dgvSMS.AllowUserToResizeRows = false;
             this.dgvSMS.BackgroundColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(252)))), ((int)(((byte)(255)))), ((int)(((byte)(252)))));
             this.dgvSMS.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;

@@ -181,6 +181,8 @@ namespace CymeVik
                 InitFrm();
                 ClearFrm();
             }
+            else
+                e.Cancel = true;
         }
 
         private void dgvSMS_KeyDown(object sender, KeyEventArgs e)

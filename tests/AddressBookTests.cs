@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -44,7 +45,7 @@ namespace CymeVik.Tests
         {
             AddressBook book = Book();
             DataGridView family = Get<DataGridView>(book, "dgvFamilyList");
-            Type(book, "txtSalut", "Mr.", "txtName1", "Ravi Kulkarni", "txtCompany", "Kulkarni Steel", "txtMobile1", "9876543210");
+            Type(book, "txtSalut", "Mr.", "txtName1", "Ravi Kulkarni", "txtCompany", "Kulkarni Steel and Engineering Works Pvt. Ltd.", "txtMobile1", "9876543210");
             Click(book, "btFamilyDetail");
             TypeRow(family, "FM_Name", "meena", "FM_Relation", "wife", "FM_Birthdate", "1985-03-14");
             TypeRow(family, "FM_Name", "arjun", "FM_Relation", "son");
@@ -52,7 +53,8 @@ namespace CymeVik.Tests
             Click(book, "btProcess");
             DataTable rows = Query("select FM_Name, FM_Relation, Name1, bdate from Family order by FM_ID");
             Assert.Equal(new[] { "Meena Wife", "Arjun Son" }, rows.Rows.Cast<DataRow>().Select(r => r["FM_Name"] + " " + r["FM_Relation"]).ToArray());
-            Assert.Equal("Meena ~ Ravi Kulkarni ~ Kulkarni Steel", rows.Rows[0]["Name1"]);
+            // Exactly 70 characters, the most the label keeps.
+            Assert.Equal("Meena ~ Ravi Kulkarni ~ Kulkarni Steel and Engineering Works Pvt. Ltd.", rows.Rows[0]["Name1"]);
             Assert.Equal(new DateTime(1752, 3, 14), rows.Rows[0]["bdate"]);
 
             DoubleClick(List(book), 0);
@@ -157,6 +159,8 @@ namespace CymeVik.Tests
         [Fact]
         public void SearchesByFieldFamilyNameAndBirthday()
         {
+            // The date separator of this culture is ". ", not a slash.
+            CultureInfo.CurrentCulture = new CultureInfo("sl-SI");
             Insert("AddressBook", "Name1", "Ravi", "City", "Pune");
             Insert("AddressBook", "Name1", "Asha", "City", "Nashik");
             Insert("Family", "Mem_ID", 2, "FM_Name", "Meenakshi");

@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -19,6 +21,8 @@ namespace CymeVik.Tests
         [Fact]
         public void AddsLoadsEditsAndDeletesAMember()
         {
+            // The date separator of this culture is ". ", not a slash.
+            CultureInfo.CurrentCulture = new CultureInfo("sl-SI");
             Insert("AddressBook", "Name1", "Old Member", "City", "Satara");
             Members members = Window();
             DataGridView list = Get<DataGridView>(members, "dgvMember");
@@ -26,7 +30,8 @@ namespace CymeVik.Tests
             Assert.Equal("1", Get<Label>(members, "lblCount").Text);
             Assert.Equal("Satara", Get<TextBox>(members, "txtCity").Text);
 
-            Type(members, "txtName1", "Sunil Patil", "txtMobile1", "9876543210");
+            // Kavita's label "Kavita ~ Sunil Patil ~ <company>" is exactly 70 characters.
+            Type(members, "txtName1", "Sunil Patil", "txtMobile1", "9876543210", "txtCompany", "Patil Agro Industries and Cold Storage Pvt. Ltd");
             Type(members, MemberFields);
             DataGridView family = Get<DataGridView>(members, "dgvFamily");
             Click(members, "btFamilyDetail");
@@ -78,7 +83,8 @@ namespace CymeVik.Tests
         [Fact]
         public void SearchesByEducationIncomeAndFamilyName()
         {
-            Insert("AddressBook", "Name1", "Asha", "Education", "M.Sc", "AnnualIncome", 40000);
+            CultureInfo.CurrentCulture = new CultureInfo("sl-SI");
+            Insert("AddressBook", "Name1", "Asha", "Education", "M.Sc", "AnnualIncome", 40000, "Birthdate", "1990-05-06");
             Insert("AddressBook", "Name1", "Ravi", "Education", "B.Com", "AnnualIncome", 90000);
             Insert("AddressBook", "Name1", "Kiran", "Education", "M.Sc", "AnnualIncome", 50000);
             Insert("Family", "Mem_ID", 2, "FM_Name", "Meenakshi");
@@ -102,6 +108,9 @@ namespace CymeVik.Tests
             Assert.Equal(new[] { "Ravi" }, Names(list));
             Click(members, "btSearchClear");
             Assert.Equal(3, list.Rows.Count);
+            Get<DateTimePicker>(members, "txtSBirthdate").Value = new DateTime(1990, 5, 6);
+            Click(members, "btSearch");
+            Assert.Equal(new[] { "Asha" }, Names(list));
         }
 
         [Fact]

@@ -65,15 +65,23 @@ namespace CymeVik.Tests
             Assert.Equal(2, Query("select * from AddressBook where Print = 'T'").Rows.Count);
         }
 
-        [Fact]
-        public void AStickerSheetStartsAtTheGivenLabel()
+        [Theory]
+        [InlineData(false, "x8WithCountryToolStripMenuItem"), InlineData(false, "x8WithTalukaToolStripMenuItem"), InlineData(false, "toolStripMenuItem4"), InlineData(false, "x8WithTalukaToolStripMenuItem1")]
+        [InlineData(true, "sticker3X8WithCountryToolStripMenuItem1"), InlineData(true, "sticker3X8WithTalukaToolStripMenuItem1"), InlineData(true, "sticker2X8WithCountryToolStripMenuItem1"), InlineData(true, "sticker2X8WithTalukaToolStripMenuItem1")]
+        public void AStickerSheetStartsAtTheGivenLabel(bool members, string item)
         {
             Insert("AddressBook", "Name1", "Ravi", "Company", "Zeta", "CCode", "91", "Mobile1", "9876543210", "Mobile2", "9123456780", "STD", "20", "Office", "5550000");
-            AddressBook book = Open<AddressBook>("addressBookToolStripMenuItem");
-            Type(book, "txtStickerStart", "4");
-            Shown sheet = Print(book, "x8WithCountryToolStripMenuItem").Single();
-            Assert.Equal(new[] { ".", ".", ".", "Zeta" }, Column(sheet, "Company"));
-            Assert.Equal("(91)9876543210,9123456780,(20)5550000", Column(sheet, "Mobile1")[3]);
+            Insert("AddressBook", "Name1", "Asha", "Company", "Acme", "Taluka", "Haveli", "Dist", "Pune", "ResAddress1", "12 Home Lane", "ResTaluka", "Baramati", "ResDist", "Satara", "ResDefault", "T");
+            Insert("AddressBook", "Name1", "Kiran");
+            Form window = members ? (Form)Open<Members>("membersToolStripMenuItem") : Open<AddressBook>("addressBookToolStripMenuItem");
+            Type(window, "txtStickerStart", "4");
+            Shown sheet = Print(window, item).Single();
+            Assert.Equal(new[] { ".", ".", ".", "", "", "Zeta" }, Column(sheet, "Company"));
+            Assert.Equal("(91)9876543210,9123456780,(20)5550000", Column(sheet, "Mobile1")[5]);
+            DataRow home = sheet.Rows.Select("Name1 = 'Asha'").Single();
+            Assert.Equal("12 Home Lane", home["Address1"]);
+            if (sheet.Rows.Columns.Contains("Taluka"))
+                Assert.Equal("Baramati Satara", home["Taluka"] + " " + home["Dist"]);
         }
 
         [Fact]

@@ -79,6 +79,8 @@ namespace CymeVik.Tests
             Assert.Equal(new[] { "Birthday", "Welcome" }, Listed(grid));
 
             grid.Rows[0].Selected = true;
+            Answer(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), "No");
+            Assert.Equal(new[] { "Birthday", "Welcome" }, Listed(grid));
             Answer(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), "Yes");
             Assert.Equal("Welcome", Query("select SMS_Name from SMS_Templates").Rows.Cast<System.Data.DataRow>().Single()[0]);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +24,7 @@ namespace CymeVik.Tests
     public abstract class UiTest : IDisposable
     {
         protected MainWin Main;
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
         static UiTest()
         {
@@ -44,6 +46,7 @@ namespace CymeVik.Tests
         public void Dispose()
         {
             Main.Dispose();
+            CultureInfo.CurrentCulture = culture;
         }
 
         protected T Open<T>(string menuItem) where T : Form
