@@ -69,7 +69,7 @@ namespace CymeVik
         static SqliteCommand Command(string sql)
         {
             con_open_Main();
-            sql = Regex.Replace(sql, @"#(\d{4})[/.-](\d{1,2})[/.-](\d{1,2})#", m => "'" + m.Groups[1].Value + "-" + m.Groups[2].Value.PadLeft(2, '0') + "-" + m.Groups[3].Value.PadLeft(2, '0') + "'");
+            sql = Regex.Replace(sql, @"#(\d{4})/(\d{2})/(\d{2})#", "'$1-$2-$3'");
             return new SqliteCommand(sql, con_Main);
         }
 
