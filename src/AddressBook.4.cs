@@ -569,10 +569,7 @@ namespace CymeVik
                         dr["Office"].ToString().Trim();
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dbOld.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dbOld.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dbOld);
 
                 DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
                 // The 3x8 layout file fixes label size and order on the sheet. The filler count
@@ -660,10 +657,7 @@ namespace CymeVik
                         dr["Office"].ToString().Trim();
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dbOld.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dbOld.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dbOld);
 
                 DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
                 // The Taluka variant uses the same data as the country sheet. Only the layout file

@@ -74,10 +74,7 @@ namespace CymeVik
                 }
 
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                temp1_rpt.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                temp1_rpt.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(temp1_rpt);
 
                 XtraReport alp_reprt1 = new XtraReport();
                 // The sticker layout is loaded from the report folder at runtime. The report reads
@@ -168,10 +165,7 @@ namespace CymeVik
                 }
 
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                temp1_rpt.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                temp1_rpt.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(temp1_rpt);
 
                 XtraReport alp_reprt1 = new XtraReport();
                 alp_reprt1.LoadLayout(DBM.reportpath + @"\StickerSheetTaluka2x8.repx");

@@ -73,6 +73,17 @@ namespace CymeVik
             return new SqliteCommand(sql, con_Main);
         }
 
+        /// <summary>
+        /// Sorts a sticker sheet's rows: filler rows (no mem_id) come first, ahead of contacts
+        /// whose Company is empty or blanked, so they take the used labels; the contacts follow
+        /// by Company.
+        /// </summary>
+        public static void SortFillersFirst(DataTable dt)
+        {
+            dt.Columns.Add("Filler", typeof(bool), "mem_id is null");
+            dt.DefaultView.Sort = "Filler desc, Company";
+        }
+
         public static DataTable SelectMethod(string con, string sql)
         {
             DataTable dt = new DataTable();

@@ -140,10 +140,7 @@ namespace CymeVik
 
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dt1.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dt1);
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     // This layout differs from the Taluka variants only in the file loaded and
@@ -221,10 +218,7 @@ namespace CymeVik
 
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dt1.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dt1);
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     xtraReport1.LoadLayout(DBM.reportpath + "\\StickerSheetTaluka3x8.repx");
@@ -296,10 +290,7 @@ namespace CymeVik
 
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dt1.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dt1);
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     // Only the layout file differs from the 3x8 country handler.
@@ -372,10 +363,7 @@ namespace CymeVik
 
                 }
 
-                // Filler rows (no mem_id) come first, ahead of contacts whose Company is empty or
-                // blanked above, so they take the used labels; the contacts follow by Company.
-                dt1.Columns.Add("Filler", typeof(bool), "mem_id is null");
-                dt1.DefaultView.Sort = "Filler desc, Company";
+                DBM.SortFillersFirst(dt1);
                 {
                     XtraReport xtraReport1 = new XtraReport();
                     // Only the layout file differs from the 3x8 Taluka handler.
