@@ -4,9 +4,9 @@ namespace CymeVik
     {
         private global::System.Windows.Forms.RadioButton MobileType;
         private global::System.Windows.Forms.RadioButton VisitingCard;
-        private global::System.Windows.Forms.RadioButton radioButton1;
-        private global::System.Windows.Forms.RadioButton radioButton2;
-        private global::System.Windows.Forms.RadioButton radioButton3;
+        private global::System.Windows.Forms.RadioButton BirthdayAnniversary;
+        private global::System.Windows.Forms.RadioButton OfficeAddress;
+        private global::System.Windows.Forms.RadioButton AllFields;
 
         private void InitializeComponent()
         {
@@ -44,9 +44,9 @@ namespace CymeVik
             this.label4 = new global::System.Windows.Forms.Label();
             this.MobileType = new global::System.Windows.Forms.RadioButton();
             this.VisitingCard = new global::System.Windows.Forms.RadioButton();
-            this.radioButton1 = new global::System.Windows.Forms.RadioButton();
-            this.radioButton2 = new global::System.Windows.Forms.RadioButton();
-            this.radioButton3 = new global::System.Windows.Forms.RadioButton();
+            this.BirthdayAnniversary = new global::System.Windows.Forms.RadioButton();
+            this.OfficeAddress = new global::System.Windows.Forms.RadioButton();
+            this.AllFields = new global::System.Windows.Forms.RadioButton();
             this.lblType1 = new global::System.Windows.Forms.Label();
             this.txtType1 = new global::System.Windows.Forms.TextBox();
             this.txtType2 = new global::System.Windows.Forms.TextBox();
@@ -122,8 +122,8 @@ namespace CymeVik
             this.btDelete = new global::System.Windows.Forms.Button();
             this.btPrevious = new global::System.Windows.Forms.Button();
             this.btNext = new global::System.Windows.Forms.Button();
-            this.button1 = new global::System.Windows.Forms.Button();
-            this.button2 = new global::System.Windows.Forms.Button();
+            this.btImport = new global::System.Windows.Forms.Button();
+            this.btExport = new global::System.Windows.Forms.Button();
             this.label38 = new global::System.Windows.Forms.Label();
             this.label39 = new global::System.Windows.Forms.Label();
             this.txtRAdd1 = new global::System.Windows.Forms.TextBox();
@@ -142,8 +142,8 @@ namespace CymeVik
             this.label44 = new global::System.Windows.Forms.Label();
             this.txtRCountry = new global::System.Windows.Forms.TextBox();
             this.chkDefault = new global::System.Windows.Forms.CheckBox();
-            this.button5 = new global::System.Windows.Forms.Button();
-            this.button6 = new global::System.Windows.Forms.Button();
+            this.btResidenceReturn = new global::System.Windows.Forms.Button();
+            this.btResidenceClear = new global::System.Windows.Forms.Button();
             this.label21 = new global::System.Windows.Forms.Label();
             this.dgvFamilyList = new global::System.Windows.Forms.DataGridView();
             this.btFamilyReturn = new global::System.Windows.Forms.Button();
@@ -189,7 +189,7 @@ namespace CymeVik
             this.txtStickerStart = new global::System.Windows.Forms.TextBox();
             this.label22 = new global::System.Windows.Forms.Label();
             this.label20 = new global::System.Windows.Forms.Label();
-            this.lblReprotType = new global::System.Windows.Forms.Label();
+            this.lblReportType = new global::System.Windows.Forms.Label();
             this.cms = new global::System.Windows.Forms.ContextMenuStrip(this.components);
             this.printDetailsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.contactDetailsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -200,11 +200,11 @@ namespace CymeVik
             this.type2ToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.type3ToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.type4ToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.printSikerToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.x8WithCountryToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.x8WithTalukaToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.x8WithTalukaToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.printStickerToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker3X8WithCountryToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker3X8WithTalukaToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker2X8WithCountryToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker2X8WithTalukaToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.errorProvider1 = new global::System.Windows.Forms.ErrorProvider(this.components);
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -289,11 +289,11 @@ namespace CymeVik
             this.dgvAddressBookView.Name = "dgvAddressBookView";
             this.dgvAddressBookView.Size = new global::System.Drawing.Size(984, 180);
             this.dgvAddressBookView.TabIndex = 2;
-            this.dgvAddressBookView.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
-            this.dgvAddressBookView.CellDoubleClick += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
-            this.dgvAddressBookView.SelectionChanged += new global::System.EventHandler(this.dataGridView1_SelectionChanged);
-            this.dgvAddressBookView.Enter += new global::System.EventHandler(this.dataGridView1_Enter);
-            this.dgvAddressBookView.Leave += new global::System.EventHandler(this.dataGridView1_Leave);
+            this.dgvAddressBookView.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvAddressBookView_DataBindingComplete);
+            this.dgvAddressBookView.CellDoubleClick += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAddressBookView_CellDoubleClick);
+            this.dgvAddressBookView.SelectionChanged += new global::System.EventHandler(this.dgvAddressBookView_SelectionChanged);
+            this.dgvAddressBookView.Enter += new global::System.EventHandler(this.dgvAddressBookView_Enter);
+            this.dgvAddressBookView.Leave += new global::System.EventHandler(this.dgvAddressBookView_Leave);
             // 
             // label24
             // 
@@ -441,8 +441,8 @@ namespace CymeVik
             this.tabPage1.Controls.Add(this.btDelete);
             this.tabPage1.Controls.Add(this.btPrevious);
             this.tabPage1.Controls.Add(this.btNext);
-            this.tabPage1.Controls.Add(this.button1);
-            this.tabPage1.Controls.Add(this.button2);
+            this.tabPage1.Controls.Add(this.btImport);
+            this.tabPage1.Controls.Add(this.btExport);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "Entry";
@@ -475,8 +475,8 @@ namespace CymeVik
             this.PanelResidence.Controls.Add(this.label44);
             this.PanelResidence.Controls.Add(this.txtRCountry);
             this.PanelResidence.Controls.Add(this.chkDefault);
-            this.PanelResidence.Controls.Add(this.button5);
-            this.PanelResidence.Controls.Add(this.button6);
+            this.PanelResidence.Controls.Add(this.btResidenceReturn);
+            this.PanelResidence.Controls.Add(this.btResidenceClear);
             this.PanelResidence.Visible = false;
             this.PanelResidence.Location = new global::System.Drawing.Point(190, 35);
             this.PanelResidence.Name = "PanelResidence";
@@ -499,9 +499,9 @@ namespace CymeVik
             this.pnDetails.Controls.Add(this.label4);
             this.pnDetails.Controls.Add(this.MobileType);
             this.pnDetails.Controls.Add(this.VisitingCard);
-            this.pnDetails.Controls.Add(this.radioButton1);
-            this.pnDetails.Controls.Add(this.radioButton2);
-            this.pnDetails.Controls.Add(this.radioButton3);
+            this.pnDetails.Controls.Add(this.BirthdayAnniversary);
+            this.pnDetails.Controls.Add(this.OfficeAddress);
+            this.pnDetails.Controls.Add(this.AllFields);
             this.pnDetails.Controls.Add(this.lblType1);
             this.pnDetails.Controls.Add(this.txtType1);
             this.pnDetails.Controls.Add(this.txtType2);
@@ -602,33 +602,33 @@ namespace CymeVik
             this.VisitingCard.Text = "Visiting Card";
             this.VisitingCard.CheckedChanged += new global::System.EventHandler(this.VisitingCard_CheckedChanged);
             // 
-            // radioButton1
+            // BirthdayAnniversary
             // 
-            this.radioButton1.Location = new global::System.Drawing.Point(360, 6);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new global::System.Drawing.Size(155, 20);
-            this.radioButton1.TabIndex = 2;
-            this.radioButton1.Text = "Birthday / Anniversary";
-            this.radioButton1.CheckedChanged += new global::System.EventHandler(this.radioButton1_CheckedChanged);
+            this.BirthdayAnniversary.Location = new global::System.Drawing.Point(360, 6);
+            this.BirthdayAnniversary.Name = "BirthdayAnniversary";
+            this.BirthdayAnniversary.Size = new global::System.Drawing.Size(155, 20);
+            this.BirthdayAnniversary.TabIndex = 2;
+            this.BirthdayAnniversary.Text = "Birthday / Anniversary";
+            this.BirthdayAnniversary.CheckedChanged += new global::System.EventHandler(this.BirthdayAnniversary_CheckedChanged);
             // 
-            // radioButton2
+            // OfficeAddress
             // 
-            this.radioButton2.Location = new global::System.Drawing.Point(520, 6);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new global::System.Drawing.Size(115, 20);
-            this.radioButton2.TabIndex = 3;
-            this.radioButton2.Text = "Office Address";
-            this.radioButton2.CheckedChanged += new global::System.EventHandler(this.radioButton2_CheckedChanged);
+            this.OfficeAddress.Location = new global::System.Drawing.Point(520, 6);
+            this.OfficeAddress.Name = "OfficeAddress";
+            this.OfficeAddress.Size = new global::System.Drawing.Size(115, 20);
+            this.OfficeAddress.TabIndex = 3;
+            this.OfficeAddress.Text = "Office Address";
+            this.OfficeAddress.CheckedChanged += new global::System.EventHandler(this.OfficeAddress_CheckedChanged);
             // 
-            // radioButton3
+            // AllFields
             // 
-            this.radioButton3.Checked = true;
-            this.radioButton3.Location = new global::System.Drawing.Point(640, 6);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new global::System.Drawing.Size(90, 20);
-            this.radioButton3.TabIndex = 4;
-            this.radioButton3.Text = "All Fields";
-            this.radioButton3.CheckedChanged += new global::System.EventHandler(this.radioButton3_CheckedChanged);
+            this.AllFields.Checked = true;
+            this.AllFields.Location = new global::System.Drawing.Point(640, 6);
+            this.AllFields.Name = "AllFields";
+            this.AllFields.Size = new global::System.Drawing.Size(90, 20);
+            this.AllFields.TabIndex = 4;
+            this.AllFields.Text = "All Fields";
+            this.AllFields.CheckedChanged += new global::System.EventHandler(this.AllFields_CheckedChanged);
             // 
             // lblType1
             // 
@@ -969,7 +969,7 @@ namespace CymeVik
             this.txtBirthdate.Name = "txtBirthdate";
             this.txtBirthdate.Size = new global::System.Drawing.Size(130, 20);
             this.txtBirthdate.TabIndex = 32;
-            this.txtBirthdate.Leave += new global::System.EventHandler(this.txtMobile1STD_Leave);
+            this.txtBirthdate.Leave += new global::System.EventHandler(this.txtBirthdate_Leave);
             // 
             // lblAnniversary
             // 
@@ -1187,7 +1187,7 @@ namespace CymeVik
             this.btFamilyDetail.Size = new global::System.Drawing.Size(130, 25);
             this.btFamilyDetail.TabIndex = 46;
             this.btFamilyDetail.Text = "Family";
-            this.btFamilyDetail.Click += new global::System.EventHandler(this.button1_Click);
+            this.btFamilyDetail.Click += new global::System.EventHandler(this.btFamilyDetail_Click);
             // 
             // btProcess
             // 
@@ -1234,23 +1234,23 @@ namespace CymeVik
             this.btNext.Text = "Next";
             this.btNext.Click += new global::System.EventHandler(this.btNext_Click);
             // 
-            // button1
+            // btImport
             // 
-            this.button1.Location = new global::System.Drawing.Point(690, 393);
-            this.button1.Name = "button1";
-            this.button1.Size = new global::System.Drawing.Size(130, 25);
-            this.button1.TabIndex = 8;
-            this.button1.Text = "Import from Excel";
-            this.button1.Click += new global::System.EventHandler(this.button1_Click_1);
+            this.btImport.Location = new global::System.Drawing.Point(690, 393);
+            this.btImport.Name = "btImport";
+            this.btImport.Size = new global::System.Drawing.Size(130, 25);
+            this.btImport.TabIndex = 8;
+            this.btImport.Text = "Import from Excel";
+            this.btImport.Click += new global::System.EventHandler(this.btImport_Click);
             // 
-            // button2
+            // btExport
             // 
-            this.button2.Location = new global::System.Drawing.Point(825, 393);
-            this.button2.Name = "button2";
-            this.button2.Size = new global::System.Drawing.Size(130, 25);
-            this.button2.TabIndex = 9;
-            this.button2.Text = "Export to Excel";
-            this.button2.Click += new global::System.EventHandler(this.button2_Click);
+            this.btExport.Location = new global::System.Drawing.Point(825, 393);
+            this.btExport.Name = "btExport";
+            this.btExport.Size = new global::System.Drawing.Size(130, 25);
+            this.btExport.TabIndex = 9;
+            this.btExport.Text = "Export to Excel";
+            this.btExport.Click += new global::System.EventHandler(this.btExport_Click);
             // 
             // label38
             // 
@@ -1397,23 +1397,23 @@ namespace CymeVik
             this.chkDefault.TabIndex = 9;
             this.chkDefault.Text = "Residence is the default address";
             // 
-            // button5
+            // btResidenceReturn
             // 
-            this.button5.Location = new global::System.Drawing.Point(105, 230);
-            this.button5.Name = "button5";
-            this.button5.Size = new global::System.Drawing.Size(90, 25);
-            this.button5.TabIndex = 10;
-            this.button5.Text = "Back";
-            this.button5.Click += new global::System.EventHandler(this.button5_Click);
+            this.btResidenceReturn.Location = new global::System.Drawing.Point(105, 230);
+            this.btResidenceReturn.Name = "btResidenceReturn";
+            this.btResidenceReturn.Size = new global::System.Drawing.Size(90, 25);
+            this.btResidenceReturn.TabIndex = 10;
+            this.btResidenceReturn.Text = "Back";
+            this.btResidenceReturn.Click += new global::System.EventHandler(this.btResidenceReturn_Click);
             // 
-            // button6
+            // btResidenceClear
             // 
-            this.button6.Location = new global::System.Drawing.Point(200, 230);
-            this.button6.Name = "button6";
-            this.button6.Size = new global::System.Drawing.Size(90, 25);
-            this.button6.TabIndex = 11;
-            this.button6.Text = "Clear";
-            this.button6.Click += new global::System.EventHandler(this.button6_Click);
+            this.btResidenceClear.Location = new global::System.Drawing.Point(200, 230);
+            this.btResidenceClear.Name = "btResidenceClear";
+            this.btResidenceClear.Size = new global::System.Drawing.Size(90, 25);
+            this.btResidenceClear.TabIndex = 11;
+            this.btResidenceClear.Text = "Clear";
+            this.btResidenceClear.Click += new global::System.EventHandler(this.btResidenceClear_Click);
             // 
             // label21
             // 
@@ -1431,8 +1431,8 @@ namespace CymeVik
             this.dgvFamilyList.Name = "dgvFamilyList";
             this.dgvFamilyList.Size = new global::System.Drawing.Size(680, 255);
             this.dgvFamilyList.TabIndex = 0;
-            this.dgvFamilyList.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView2_DataBindingComplete);
-            this.dgvFamilyList.CellEndEdit += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellEndEdit);
+            this.dgvFamilyList.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvFamilyList_DataBindingComplete);
+            this.dgvFamilyList.CellEndEdit += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFamilyList_CellEndEdit);
             // 
             // btFamilyReturn
             // 
@@ -1492,7 +1492,7 @@ namespace CymeVik
             this.panel4.Controls.Add(this.txtStickerStart);
             this.panel4.Controls.Add(this.label22);
             this.panel4.Controls.Add(this.label20);
-            this.panel4.Controls.Add(this.lblReprotType);
+            this.panel4.Controls.Add(this.lblReportType);
             this.panel4.Location = new global::System.Drawing.Point(3, 262);
             this.panel4.Name = "panel4";
             this.panel4.Size = new global::System.Drawing.Size(600, 75);
@@ -1780,7 +1780,7 @@ namespace CymeVik
             this.btnPrintReport.Size = new global::System.Drawing.Size(90, 25);
             this.btnPrintReport.TabIndex = 18;
             this.btnPrintReport.Text = "Reports";
-            this.btnPrintReport.Click += new global::System.EventHandler(this.btSearchReport_Click);
+            this.btnPrintReport.Click += new global::System.EventHandler(this.btnPrintReport_Click);
             // 
             // lblStickerStart
             // 
@@ -1810,17 +1810,17 @@ namespace CymeVik
             this.label20.Name = "label20";
             this.label20.Text = "Report type";
             // 
-            // lblReprotType
+            // lblReportType
             // 
-            this.lblReprotType.AutoSize = true;
-            this.lblReprotType.Location = new global::System.Drawing.Point(130, 42);
-            this.lblReprotType.Name = "lblReprotType";
-            this.lblReprotType.Text = "None";
+            this.lblReportType.AutoSize = true;
+            this.lblReportType.Location = new global::System.Drawing.Point(130, 42);
+            this.lblReportType.Name = "lblReportType";
+            this.lblReportType.Text = "None";
             // 
             // cms
             // 
             this.cms.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
-                this.printDetailsToolStripMenuItem, this.contactDetailsToolStripMenuItem, this.coverDetailsToolStripMenuItem, this.printSikerToolStripMenuItem});
+                this.printDetailsToolStripMenuItem, this.contactDetailsToolStripMenuItem, this.coverDetailsToolStripMenuItem, this.printStickerToolStripMenuItem});
             this.cms.Name = "cms";
             // 
             // printDetailsToolStripMenuItem
@@ -1879,36 +1879,36 @@ namespace CymeVik
             this.type4ToolStripMenuItem.Text = "Cover Type 4";
             this.type4ToolStripMenuItem.Click += new global::System.EventHandler(this.type4ToolStripMenuItem_Click);
             // 
-            // printSikerToolStripMenuItem
+            // printStickerToolStripMenuItem
             // 
-            this.printSikerToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
-                this.x8WithCountryToolStripMenuItem, this.x8WithTalukaToolStripMenuItem, this.toolStripMenuItem4, this.x8WithTalukaToolStripMenuItem1});
-            this.printSikerToolStripMenuItem.Name = "printSikerToolStripMenuItem";
-            this.printSikerToolStripMenuItem.Text = "Stickers";
+            this.printStickerToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
+                this.sticker3X8WithCountryToolStripMenuItem, this.sticker3X8WithTalukaToolStripMenuItem, this.sticker2X8WithCountryToolStripMenuItem, this.sticker2X8WithTalukaToolStripMenuItem});
+            this.printStickerToolStripMenuItem.Name = "printStickerToolStripMenuItem";
+            this.printStickerToolStripMenuItem.Text = "Stickers";
             // 
-            // x8WithCountryToolStripMenuItem
+            // sticker3X8WithCountryToolStripMenuItem
             // 
-            this.x8WithCountryToolStripMenuItem.Name = "x8WithCountryToolStripMenuItem";
-            this.x8WithCountryToolStripMenuItem.Text = "3 x 8 with Country";
-            this.x8WithCountryToolStripMenuItem.Click += new global::System.EventHandler(this.x8WithCountryToolStripMenuItem_Click);
+            this.sticker3X8WithCountryToolStripMenuItem.Name = "sticker3X8WithCountryToolStripMenuItem";
+            this.sticker3X8WithCountryToolStripMenuItem.Text = "3 x 8 with Country";
+            this.sticker3X8WithCountryToolStripMenuItem.Click += new global::System.EventHandler(this.sticker3X8WithCountryToolStripMenuItem_Click);
             // 
-            // x8WithTalukaToolStripMenuItem
+            // sticker3X8WithTalukaToolStripMenuItem
             // 
-            this.x8WithTalukaToolStripMenuItem.Name = "x8WithTalukaToolStripMenuItem";
-            this.x8WithTalukaToolStripMenuItem.Text = "3 x 8 with Taluka";
-            this.x8WithTalukaToolStripMenuItem.Click += new global::System.EventHandler(this.x8WithTalukaToolStripMenuItem_Click);
+            this.sticker3X8WithTalukaToolStripMenuItem.Name = "sticker3X8WithTalukaToolStripMenuItem";
+            this.sticker3X8WithTalukaToolStripMenuItem.Text = "3 x 8 with Taluka";
+            this.sticker3X8WithTalukaToolStripMenuItem.Click += new global::System.EventHandler(this.sticker3X8WithTalukaToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem4
+            // sticker2X8WithCountryToolStripMenuItem
             // 
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Text = "2 x 8 with Country";
-            this.toolStripMenuItem4.Click += new global::System.EventHandler(this.toolStripMenuItem4_Click);
+            this.sticker2X8WithCountryToolStripMenuItem.Name = "sticker2X8WithCountryToolStripMenuItem";
+            this.sticker2X8WithCountryToolStripMenuItem.Text = "2 x 8 with Country";
+            this.sticker2X8WithCountryToolStripMenuItem.Click += new global::System.EventHandler(this.sticker2X8WithCountryToolStripMenuItem_Click);
             // 
-            // x8WithTalukaToolStripMenuItem1
+            // sticker2X8WithTalukaToolStripMenuItem
             // 
-            this.x8WithTalukaToolStripMenuItem1.Name = "x8WithTalukaToolStripMenuItem1";
-            this.x8WithTalukaToolStripMenuItem1.Text = "2 x 8 with Taluka";
-            this.x8WithTalukaToolStripMenuItem1.Click += new global::System.EventHandler(this.x8WithTalukaToolStripMenuItem1_Click);
+            this.sticker2X8WithTalukaToolStripMenuItem.Name = "sticker2X8WithTalukaToolStripMenuItem";
+            this.sticker2X8WithTalukaToolStripMenuItem.Text = "2 x 8 with Taluka";
+            this.sticker2X8WithTalukaToolStripMenuItem.Click += new global::System.EventHandler(this.sticker2X8WithTalukaToolStripMenuItem_Click);
             // 
             // errorProvider1
             // 

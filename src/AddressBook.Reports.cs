@@ -8,7 +8,7 @@ namespace CymeVik
     public partial class AddressBook : Form
     {
 
-        private void btSearchReport_Click(object sender, EventArgs e)
+        private void btnPrintReport_Click(object sender, EventArgs e)
         {
             
             cms.Show(Control.MousePosition);
@@ -493,11 +493,11 @@ namespace CymeVik
         }
 
 
-        private void x8WithCountryToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sticker3X8WithCountryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The label is updated before any work, so it shows the sticker mode even if building
             // the report fails.
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -597,9 +597,9 @@ namespace CymeVik
             }
         }
 
-        private void x8WithTalukaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sticker3X8WithTalukaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;

@@ -449,7 +449,7 @@ namespace CymeVik
         /// Hides the mem_id, bdate and adate columns and refreshes the row count each time the grid
         /// is rebound. Columns that are absent are skipped, and any error while styling is ignored.
         /// </summary>
-        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvAddressBookView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             try
             {
@@ -469,7 +469,7 @@ namespace CymeVik
         /// <summary>
         /// fil = 1 marks that the address list has focus. Clearing and deleting set it back to 0.
         /// </summary>
-        private void dataGridView1_Enter(object sender, EventArgs e)
+        private void dgvAddressBookView_Enter(object sender, EventArgs e)
         {
             fil = 1;
         }

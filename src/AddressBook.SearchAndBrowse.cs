@@ -11,7 +11,7 @@ namespace CymeVik
 {
     public partial class AddressBook : Form
     {
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void dgvAddressBookView_SelectionChanged(object sender, EventArgs e)
         {
 
             // The preview panel is only filled when exactly one row is selected and fil is 1.
@@ -96,7 +96,7 @@ namespace CymeVik
             }
         }
 
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvAddressBookView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // The row index is kept so that Previous and Next can step from this row. It must be
             // set before celldoubleclick reads Rows[index].
@@ -203,7 +203,7 @@ namespace CymeVik
             dgvAddressBookView.ClearSelection();
         }
 
-        private void dataGridView1_Leave(object sender, EventArgs e)
+        private void dgvAddressBookView_Leave(object sender, EventArgs e)
         {
             panel1Display.Visible = false;
         }
@@ -386,7 +386,7 @@ namespace CymeVik
             
         }
 
-        private void dataGridView2_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvFamilyList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             // These columns are hidden by name. The Family query must return every one of them, or
             // this indexer throws.
@@ -408,7 +408,7 @@ namespace CymeVik
             dgvFamilyList.Columns["FM_Anniversary"].HeaderText = "Anniversary";
         }
 
-        private void dataGridView2_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void dgvFamilyList_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == dgvFamilyList.Rows.Count - 1)
                 _dtGridFamily.Rows.Add(_dtGridFamily.NewRow());
@@ -499,10 +499,9 @@ namespace CymeVik
            
         }
 
-        private void txtMobile1STD_Leave(object sender, EventArgs e)
+        private void txtBirthdate_Leave(object sender, EventArgs e)
         {
-            // The handler name says mobile STD, but it checks that the birthdate is not in the
-            // future and moves focus back to that field.
+            // A birthdate in the future is refused and focus goes back to that field.
             if (txtBirthdate.Value > DateTime.Now)
                 {
                     DBM.Box_error("Please Valid Birthdate");
@@ -537,7 +536,7 @@ namespace CymeVik
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btImport_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ImportfromExcel imp = new ImportfromExcel();
@@ -644,7 +643,7 @@ namespace CymeVik
               DBM.auto_complete(); 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btExport_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             // Export is only allowed for user types "Admin" and "Main". Everyone else gets an

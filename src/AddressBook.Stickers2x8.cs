@@ -11,9 +11,9 @@ namespace CymeVik
 {
     public partial class AddressBook : Form
     {
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void sticker2X8WithCountryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
 
@@ -118,9 +118,9 @@ namespace CymeVik
         /// This does the same as the plain sticker print, except that it loads the taluka sticker
         /// layout.
         /// </summary>
-        private void x8WithTalukaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sticker2X8WithTalukaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
 

@@ -22,9 +22,9 @@ namespace CymeVik
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Panel PanelResidence;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button btResidenceReturn;
         private System.Windows.Forms.CheckBox chkDefault;
-        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button btResidenceClear;
         private System.Windows.Forms.TextBox txtRAdd3;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Label label41;
@@ -154,7 +154,7 @@ namespace CymeVik
         private Label label18;
         private TextBox txtSalut;
         private TextBox txtCountry;
-        private Button button1;
+        private Button btImport;
         private TextBox txtOffice2;
         private Button btPrevious;
         private Button btNext;
@@ -177,12 +177,12 @@ namespace CymeVik
         private Label lblCount;
         private TextBox TxtMagicSearch;
         private Label label17;
-        private Button button2;
+        private Button btExport;
         private Label lblStickerStart;
         private Label label20;
         private Label label22;
         private TextBox txtStickerStart;
-        private Label lblReprotType;
+        private Label lblReportType;
         private Panel panel6;
         private Button btnClose;
         DateTime _dtDefault = Convert.ToDateTime("1900/01/01");
@@ -193,17 +193,17 @@ namespace CymeVik
         private ToolStripMenuItem printDetailsToolStripMenuItem;
         private ToolStripMenuItem contactDetailsToolStripMenuItem;
         private ToolStripMenuItem coverDetailsToolStripMenuItem;
-        private ToolStripMenuItem printSikerToolStripMenuItem;
+        private ToolStripMenuItem printStickerToolStripMenuItem;
         private ToolStripMenuItem fullListToolStripMenuItem;
         private ToolStripMenuItem shortListToolStripMenuItem;
         private ToolStripMenuItem type1ToolStripMenuItem;
         private ToolStripMenuItem type2ToolStripMenuItem;
         private ToolStripMenuItem type3ToolStripMenuItem;
         private ToolStripMenuItem type4ToolStripMenuItem;
-        private ToolStripMenuItem x8WithCountryToolStripMenuItem;
-        private ToolStripMenuItem x8WithTalukaToolStripMenuItem;
-        private ToolStripMenuItem toolStripMenuItem4;
-        private ToolStripMenuItem x8WithTalukaToolStripMenuItem1;
+        private ToolStripMenuItem sticker3X8WithCountryToolStripMenuItem;
+        private ToolStripMenuItem sticker3X8WithTalukaToolStripMenuItem;
+        private ToolStripMenuItem sticker2X8WithCountryToolStripMenuItem;
+        private ToolStripMenuItem sticker2X8WithTalukaToolStripMenuItem;
         private DateTimePicker txtAnniversary;
         private DateTimePicker txtBirthdate;
         private DateTimePicker txtSAnniversary;
@@ -382,8 +382,8 @@ namespace CymeVik
         }
         #endregion VisitingCard_CheckedChanged
 
-        #region radioButton2_CheckedChanged
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        #region OfficeAddress_CheckedChanged
+        private void OfficeAddress_CheckedChanged(object sender, EventArgs e)
         {
             Resetdetail();
 
@@ -409,16 +409,16 @@ namespace CymeVik
             lblComment.Visible = false;
             lblPan.Visible = false;
         }
-        #endregion radioButton2_CheckedChanged
+        #endregion OfficeAddress_CheckedChanged
 
-        #region radioButton3_CheckedChanged
+        #region AllFields_CheckedChanged
 
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void AllFields_CheckedChanged(object sender, EventArgs e)
         {
             Resetdetail();
         }
 
-        #endregion radioButton3_CheckedChanged
+        #endregion AllFields_CheckedChanged
 
         #region  Resetdetail
 
@@ -491,8 +491,8 @@ namespace CymeVik
         }
         #endregion Resetdetail
 
-        #region radioButton1_CheckedChanged
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        #region BirthdayAnniversary_CheckedChanged
+        private void BirthdayAnniversary_CheckedChanged(object sender, EventArgs e)
         {
             Resetdetail();
 
@@ -553,7 +553,7 @@ namespace CymeVik
             txtAnniversary.Location = new Point(330, 182);
             
 }
-        #endregion radioButton1_CheckedChanged
+        #endregion BirthdayAnniversary_CheckedChanged
 
         #region btResidence_Click
         private void btResidence_Click(object sender, EventArgs e)
@@ -564,30 +564,30 @@ namespace CymeVik
         }
         #endregion btResidence_Click
 
-        #region button5_Click
-        private void button5_Click(object sender, EventArgs e)
+        #region btResidenceReturn_Click
+        private void btResidenceReturn_Click(object sender, EventArgs e)
         {
             PanelResidence.Visible = false;
             pnDetails.Enabled = true;
         }
-        #endregion button5_Click
+        #endregion btResidenceReturn_Click
 
-        #region button6_Click
-        private void button6_Click(object sender, EventArgs e)
+        #region btResidenceClear_Click
+        private void btResidenceClear_Click(object sender, EventArgs e)
         {
             DBM.Reset(PanelResidence.Controls);
 
         }
-        #endregion button6_Click
+        #endregion btResidenceClear_Click
 
-        #region button1_Click
-        private void button1_Click(object sender, EventArgs e)
+        #region btFamilyDetail_Click
+        private void btFamilyDetail_Click(object sender, EventArgs e)
         {
             panelFamily.Visible = true;
             panelFamily.Location = new Point(100, 35);
             pnDetails.Enabled = false;
         }
-        #endregion button1_Click
+        #endregion btFamilyDetail_Click
 
         #region btFamilyReturn_Click
         private void btFamilyReturn_Click(object sender, EventArgs e)

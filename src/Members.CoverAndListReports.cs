@@ -8,7 +8,7 @@ namespace CymeVik
     public partial class Members : Form
     {
 
-        #region Print_Click_من_Contact
+        #region Print_Click_Contact
 
         //============================================================================
         private void coverType4ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -111,7 +111,7 @@ namespace CymeVik
             }
         }
         //============================================================================
-        private void conatctListToolStripMenuItem_Click(object sender, EventArgs e)
+        private void contactListFullToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -164,7 +164,7 @@ namespace CymeVik
             }
         }
         //============================================================================
-        private void contactListShortToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void contactListShortToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {

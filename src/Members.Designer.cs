@@ -2,7 +2,7 @@ namespace CymeVik
 {
     partial class Members
     {
-        private global::System.Windows.Forms.Button button1;
+        private global::System.Windows.Forms.Button btImport;
         private global::System.Windows.Forms.Button btSettings;
 
         private void InitializeComponent()
@@ -116,8 +116,8 @@ namespace CymeVik
             this.btDelete = new global::System.Windows.Forms.Button();
             this.btPrevious = new global::System.Windows.Forms.Button();
             this.btNext = new global::System.Windows.Forms.Button();
-            this.button1 = new global::System.Windows.Forms.Button();
-            this.button2 = new global::System.Windows.Forms.Button();
+            this.btImport = new global::System.Windows.Forms.Button();
+            this.btExport = new global::System.Windows.Forms.Button();
             this.btSettings = new global::System.Windows.Forms.Button();
             this.label38 = new global::System.Windows.Forms.Label();
             this.label39 = new global::System.Windows.Forms.Label();
@@ -137,8 +137,8 @@ namespace CymeVik
             this.label44 = new global::System.Windows.Forms.Label();
             this.txtRCountry = new global::System.Windows.Forms.TextBox();
             this.chkDefault = new global::System.Windows.Forms.CheckBox();
-            this.button5 = new global::System.Windows.Forms.Button();
-            this.button6 = new global::System.Windows.Forms.Button();
+            this.btResidenceReturn = new global::System.Windows.Forms.Button();
+            this.btResidenceClear = new global::System.Windows.Forms.Button();
             this.label18 = new global::System.Windows.Forms.Label();
             this.label21 = new global::System.Windows.Forms.Label();
             this.dgvFamily = new global::System.Windows.Forms.DataGridView();
@@ -185,7 +185,7 @@ namespace CymeVik
             this.btSearchClear = new global::System.Windows.Forms.Button();
             this.btSearchReport = new global::System.Windows.Forms.Button();
             this.label20 = new global::System.Windows.Forms.Label();
-            this.lblReprotType = new global::System.Windows.Forms.Label();
+            this.lblReportType = new global::System.Windows.Forms.Label();
             this.lblStickerStart = new global::System.Windows.Forms.Label();
             this.txtStickerStart = new global::System.Windows.Forms.TextBox();
             this.label22 = new global::System.Windows.Forms.Label();
@@ -210,13 +210,13 @@ namespace CymeVik
             this.lresidence1 = new global::System.Windows.Forms.Label();
             this.cms = new global::System.Windows.Forms.ContextMenuStrip(this.components);
             this.contactListToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.conatctListToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.contactListFullToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.contactListShortToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.stickerSheetToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.sticker3X8WithCountryToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.sticker3X8WithTalukaToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.sticker2X8WithCountryToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.sticker2X8WithTalukaToolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker3X8WithCountryToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker3X8WithTalukaToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker2X8WithCountryToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.sticker2X8WithTalukaToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.coverToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.coverType1ToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.coverType2ToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -454,8 +454,8 @@ namespace CymeVik
             this.label44,
             this.txtRCountry,
             this.chkDefault,
-            this.button5,
-            this.button6});
+            this.btResidenceReturn,
+            this.btResidenceClear});
             this.PanelResidence.Location = new global::System.Drawing.Point(190, 35);
             this.PanelResidence.Name = "PanelResidence";
             this.PanelResidence.Size = new global::System.Drawing.Size(430, 325);
@@ -615,23 +615,23 @@ namespace CymeVik
             this.chkDefault.TabIndex = 17;
             this.chkDefault.Text = "Residence is the default address";
             // 
-            // button5
+            // btResidenceReturn
             // 
-            this.button5.Location = new global::System.Drawing.Point(105, 294);
-            this.button5.Name = "button5";
-            this.button5.Size = new global::System.Drawing.Size(75, 25);
-            this.button5.TabIndex = 18;
-            this.button5.Text = "Back";
-            this.button5.Click += new global::System.EventHandler(this.button5_Click);
+            this.btResidenceReturn.Location = new global::System.Drawing.Point(105, 294);
+            this.btResidenceReturn.Name = "btResidenceReturn";
+            this.btResidenceReturn.Size = new global::System.Drawing.Size(75, 25);
+            this.btResidenceReturn.TabIndex = 18;
+            this.btResidenceReturn.Text = "Back";
+            this.btResidenceReturn.Click += new global::System.EventHandler(this.btResidenceReturn_Click);
             // 
-            // button6
+            // btResidenceClear
             // 
-            this.button6.Location = new global::System.Drawing.Point(185, 294);
-            this.button6.Name = "button6";
-            this.button6.Size = new global::System.Drawing.Size(75, 25);
-            this.button6.TabIndex = 19;
-            this.button6.Text = "Clear";
-            this.button6.Click += new global::System.EventHandler(this.button6_Click);
+            this.btResidenceClear.Location = new global::System.Drawing.Point(185, 294);
+            this.btResidenceClear.Name = "btResidenceClear";
+            this.btResidenceClear.Size = new global::System.Drawing.Size(75, 25);
+            this.btResidenceClear.TabIndex = 19;
+            this.btResidenceClear.Text = "Clear";
+            this.btResidenceClear.Click += new global::System.EventHandler(this.btResidenceClear_Click);
             // 
             // panelFamily
             // 
@@ -669,8 +669,8 @@ namespace CymeVik
             this.dgvFamily.Name = "dgvFamily";
             this.dgvFamily.Size = new global::System.Drawing.Size(865, 245);
             this.dgvFamily.TabIndex = 2;
-            this.dgvFamily.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView2_DataBindingComplete);
-            this.dgvFamily.CellEndEdit += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellEndEdit);
+            this.dgvFamily.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvFamily_DataBindingComplete);
+            this.dgvFamily.CellEndEdit += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFamily_CellEndEdit);
             // 
             // btFamilyReturn
             // 
@@ -1068,7 +1068,7 @@ namespace CymeVik
             this.btFamilyDetail.Size = new global::System.Drawing.Size(100, 25);
             this.btFamilyDetail.TabIndex = 32;
             this.btFamilyDetail.Text = "Family";
-            this.btFamilyDetail.Click += new global::System.EventHandler(this.button1_Click);
+            this.btFamilyDetail.Click += new global::System.EventHandler(this.btFamilyDetail_Click);
             // 
             // lblCity
             // 
@@ -1268,7 +1268,7 @@ namespace CymeVik
             this.txtBirthdate.Size = new global::System.Drawing.Size(130, 20);
             this.txtBirthdate.TabIndex = 57;
             this.txtBirthdate.Value = new global::System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            this.txtBirthdate.Leave += new global::System.EventHandler(this.txtMobile1STD_Leave);
+            this.txtBirthdate.Leave += new global::System.EventHandler(this.txtBirthdate_Leave);
             // 
             // lblAnniversary
             // 
@@ -1517,8 +1517,8 @@ namespace CymeVik
             this.btDelete,
             this.btPrevious,
             this.btNext,
-            this.button1,
-            this.button2,
+            this.btImport,
+            this.btExport,
             this.btSettings});
             this.panel4.Location = new global::System.Drawing.Point(0, 374);
             this.panel4.Name = "panel4";
@@ -1584,23 +1584,23 @@ namespace CymeVik
             this.btNext.Text = "Next";
             this.btNext.Click += new global::System.EventHandler(this.btNext_Click);
             // 
-            // button1
+            // btImport
             // 
-            this.button1.Location = new global::System.Drawing.Point(515, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new global::System.Drawing.Size(125, 25);
-            this.button1.TabIndex = 7;
-            this.button1.Text = "Import from Excel";
-            this.button1.Click += new global::System.EventHandler(this.button1_Click_1);
+            this.btImport.Location = new global::System.Drawing.Point(515, 6);
+            this.btImport.Name = "btImport";
+            this.btImport.Size = new global::System.Drawing.Size(125, 25);
+            this.btImport.TabIndex = 7;
+            this.btImport.Text = "Import from Excel";
+            this.btImport.Click += new global::System.EventHandler(this.btImport_Click);
             // 
-            // button2
+            // btExport
             // 
-            this.button2.Location = new global::System.Drawing.Point(645, 6);
-            this.button2.Name = "button2";
-            this.button2.Size = new global::System.Drawing.Size(115, 25);
-            this.button2.TabIndex = 8;
-            this.button2.Text = "Export to Excel";
-            this.button2.Click += new global::System.EventHandler(this.button2_Click);
+            this.btExport.Location = new global::System.Drawing.Point(645, 6);
+            this.btExport.Name = "btExport";
+            this.btExport.Size = new global::System.Drawing.Size(115, 25);
+            this.btExport.TabIndex = 8;
+            this.btExport.Text = "Export to Excel";
+            this.btExport.Click += new global::System.EventHandler(this.btExport_Click);
             // 
             // btSettings
             // 
@@ -1970,13 +1970,13 @@ namespace CymeVik
             this.btSearchReport.Size = new global::System.Drawing.Size(90, 25);
             this.btSearchReport.TabIndex = 38;
             this.btSearchReport.Text = "Reports";
-            this.btSearchReport.Click += new global::System.EventHandler(this.btSearchReport_Click_1);
+            this.btSearchReport.Click += new global::System.EventHandler(this.btSearchReport_Click);
             // 
             // panelPrintlabel
             // 
             this.panelPrintlabel.Controls.AddRange(new global::System.Windows.Forms.Control[] {
             this.label20,
-            this.lblReprotType,
+            this.lblReportType,
             this.lblStickerStart,
             this.txtStickerStart,
             this.label22});
@@ -1992,12 +1992,12 @@ namespace CymeVik
             this.label20.Name = "label20";
             this.label20.Text = "Report type";
             // 
-            // lblReprotType
+            // lblReportType
             // 
-            this.lblReprotType.AutoSize = true;
-            this.lblReprotType.Location = new global::System.Drawing.Point(105, 11);
-            this.lblReprotType.Name = "lblReprotType";
-            this.lblReprotType.Text = "Not chosen yet";
+            this.lblReportType.AutoSize = true;
+            this.lblReportType.Location = new global::System.Drawing.Point(105, 11);
+            this.lblReportType.Name = "lblReportType";
+            this.lblReportType.Text = "Not chosen yet";
             // 
             // lblStickerStart
             // 
@@ -2045,11 +2045,11 @@ namespace CymeVik
             this.dgvMember.Name = "dgvMember";
             this.dgvMember.Size = new global::System.Drawing.Size(1000, 235);
             this.dgvMember.TabIndex = 4;
-            this.dgvMember.CellDoubleClick += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
-            this.dgvMember.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
-            this.dgvMember.SelectionChanged += new global::System.EventHandler(this.dataGridView1_SelectionChanged);
-            this.dgvMember.Enter += new global::System.EventHandler(this.dataGridView1_Enter);
-            this.dgvMember.Leave += new global::System.EventHandler(this.dataGridView1_Leave);
+            this.dgvMember.CellDoubleClick += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMember_CellDoubleClick);
+            this.dgvMember.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvMember_DataBindingComplete);
+            this.dgvMember.SelectionChanged += new global::System.EventHandler(this.dgvMember_SelectionChanged);
+            this.dgvMember.Enter += new global::System.EventHandler(this.dgvMember_Enter);
+            this.dgvMember.Leave += new global::System.EventHandler(this.dgvMember_Leave);
             // 
             // cms
             // 
@@ -2064,57 +2064,57 @@ namespace CymeVik
             // contactListToolStripMenuItem
             // 
             this.contactListToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
-            this.conatctListToolStripMenuItem,
+            this.contactListFullToolStripMenuItem,
             this.contactListShortToolStripMenuItem});
             this.contactListToolStripMenuItem.Name = "contactListToolStripMenuItem";
             this.contactListToolStripMenuItem.Text = "Contact List";
             this.contactListToolStripMenuItem.Click += new global::System.EventHandler(this.contactListToolStripMenuItem_Click);
             // 
-            // conatctListToolStripMenuItem
+            // contactListFullToolStripMenuItem
             // 
-            this.conatctListToolStripMenuItem.Name = "conatctListToolStripMenuItem";
-            this.conatctListToolStripMenuItem.Text = "Full List";
-            this.conatctListToolStripMenuItem.Click += new global::System.EventHandler(this.conatctListToolStripMenuItem_Click);
+            this.contactListFullToolStripMenuItem.Name = "contactListFullToolStripMenuItem";
+            this.contactListFullToolStripMenuItem.Text = "Full List";
+            this.contactListFullToolStripMenuItem.Click += new global::System.EventHandler(this.contactListFullToolStripMenuItem_Click);
             // 
             // contactListShortToolStripMenuItem
             // 
             this.contactListShortToolStripMenuItem.Name = "contactListShortToolStripMenuItem";
             this.contactListShortToolStripMenuItem.Text = "Short List";
-            this.contactListShortToolStripMenuItem.Click += new global::System.EventHandler(this.contactListShortToolStripMenuItem_Click_1);
+            this.contactListShortToolStripMenuItem.Click += new global::System.EventHandler(this.contactListShortToolStripMenuItem_Click);
             // 
             // stickerSheetToolStripMenuItem
             // 
             this.stickerSheetToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
-            this.sticker3X8WithCountryToolStripMenuItem1,
-            this.sticker3X8WithTalukaToolStripMenuItem1,
-            this.sticker2X8WithCountryToolStripMenuItem1,
-            this.sticker2X8WithTalukaToolStripMenuItem1});
+            this.sticker3X8WithCountryToolStripMenuItem,
+            this.sticker3X8WithTalukaToolStripMenuItem,
+            this.sticker2X8WithCountryToolStripMenuItem,
+            this.sticker2X8WithTalukaToolStripMenuItem});
             this.stickerSheetToolStripMenuItem.Name = "stickerSheetToolStripMenuItem";
             this.stickerSheetToolStripMenuItem.Text = "Stickers";
             // 
-            // sticker3X8WithCountryToolStripMenuItem1
+            // sticker3X8WithCountryToolStripMenuItem
             // 
-            this.sticker3X8WithCountryToolStripMenuItem1.Name = "sticker3X8WithCountryToolStripMenuItem1";
-            this.sticker3X8WithCountryToolStripMenuItem1.Text = "3 x 8 with country";
-            this.sticker3X8WithCountryToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker3X8WithCountryToolStripMenuItem1_Click);
+            this.sticker3X8WithCountryToolStripMenuItem.Name = "sticker3X8WithCountryToolStripMenuItem";
+            this.sticker3X8WithCountryToolStripMenuItem.Text = "3 x 8 with country";
+            this.sticker3X8WithCountryToolStripMenuItem.Click += new global::System.EventHandler(this.sticker3X8WithCountryToolStripMenuItem_Click);
             // 
-            // sticker3X8WithTalukaToolStripMenuItem1
+            // sticker3X8WithTalukaToolStripMenuItem
             // 
-            this.sticker3X8WithTalukaToolStripMenuItem1.Name = "sticker3X8WithTalukaToolStripMenuItem1";
-            this.sticker3X8WithTalukaToolStripMenuItem1.Text = "3 x 8 with taluka";
-            this.sticker3X8WithTalukaToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker3X8WithTalukaToolStripMenuItem1_Click);
+            this.sticker3X8WithTalukaToolStripMenuItem.Name = "sticker3X8WithTalukaToolStripMenuItem";
+            this.sticker3X8WithTalukaToolStripMenuItem.Text = "3 x 8 with taluka";
+            this.sticker3X8WithTalukaToolStripMenuItem.Click += new global::System.EventHandler(this.sticker3X8WithTalukaToolStripMenuItem_Click);
             // 
-            // sticker2X8WithCountryToolStripMenuItem1
+            // sticker2X8WithCountryToolStripMenuItem
             // 
-            this.sticker2X8WithCountryToolStripMenuItem1.Name = "sticker2X8WithCountryToolStripMenuItem1";
-            this.sticker2X8WithCountryToolStripMenuItem1.Text = "2 x 8 with country";
-            this.sticker2X8WithCountryToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker2X8WithCountryToolStripMenuItem1_Click);
+            this.sticker2X8WithCountryToolStripMenuItem.Name = "sticker2X8WithCountryToolStripMenuItem";
+            this.sticker2X8WithCountryToolStripMenuItem.Text = "2 x 8 with country";
+            this.sticker2X8WithCountryToolStripMenuItem.Click += new global::System.EventHandler(this.sticker2X8WithCountryToolStripMenuItem_Click);
             // 
-            // sticker2X8WithTalukaToolStripMenuItem1
+            // sticker2X8WithTalukaToolStripMenuItem
             // 
-            this.sticker2X8WithTalukaToolStripMenuItem1.Name = "sticker2X8WithTalukaToolStripMenuItem1";
-            this.sticker2X8WithTalukaToolStripMenuItem1.Text = "2 x 8 with taluka";
-            this.sticker2X8WithTalukaToolStripMenuItem1.Click += new global::System.EventHandler(this.sticker2X8WithTalukaToolStripMenuItem1_Click);
+            this.sticker2X8WithTalukaToolStripMenuItem.Name = "sticker2X8WithTalukaToolStripMenuItem";
+            this.sticker2X8WithTalukaToolStripMenuItem.Text = "2 x 8 with taluka";
+            this.sticker2X8WithTalukaToolStripMenuItem.Click += new global::System.EventHandler(this.sticker2X8WithTalukaToolStripMenuItem_Click);
             // 
             // coverToolStripMenuItem
             // 
@@ -2172,9 +2172,9 @@ namespace CymeVik
             this.KeyPreview = true;
             this.Name = "Members";
             this.Text = "Members";
-            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.AddressBook_FormClosing);
-            this.Load += new global::System.EventHandler(this.Membars_Load);
-            this.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.AddressBook_KeyPress);
+            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.Members_FormClosing);
+            this.Load += new global::System.EventHandler(this.Members_Load);
+            this.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.Members_KeyPress);
             ((global::System.ComponentModel.ISupportInitialize)(this.dgvMember)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.dgvFamily)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

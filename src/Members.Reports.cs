@@ -73,15 +73,15 @@ namespace CymeVik
 
         }
 
-        private void btSearchReport_Click_1(object sender, EventArgs e)
+        private void btSearchReport_Click(object sender, EventArgs e)
         {
             // The report menu opens at the mouse pointer instead of beside the button.
             cms.Show(Control.MousePosition);
         }
 
-        private void sticker3X8WithCountryToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sticker3X8WithCountryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -169,9 +169,9 @@ namespace CymeVik
             }
         }
 
-        private void sticker3X8WithTalukaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sticker3X8WithTalukaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -245,9 +245,9 @@ namespace CymeVik
             }
         }
 
-        private void sticker2X8WithCountryToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sticker2X8WithCountryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -318,9 +318,9 @@ namespace CymeVik
             }
         }
 
-        private void sticker2X8WithTalukaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void sticker2X8WithTalukaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lblReprotType.Text = "Print on Stickers";
+            lblReportType.Text = "Print on Stickers";
             try
             {
                 Cursor.Current = Cursors.WaitCursor;

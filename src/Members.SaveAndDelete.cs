@@ -431,7 +431,7 @@ namespace CymeVik
             Cursor.Current = Cursors.Default;
         }
 
-        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvMember_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             try
             {
@@ -446,7 +446,7 @@ namespace CymeVik
             catch { }
         }
 
-        private void dataGridView1_Enter(object sender, EventArgs e)
+        private void dgvMember_Enter(object sender, EventArgs e)
         {
             // fil = 1 marks that the focus is in the member grid, and Clear sets it back to 0.
             fil = 1;

@@ -17,7 +17,7 @@ namespace CymeVik
         /// row is selected and fil is 1, so rebinding the grid and programmatic selection while fil
         /// is 0 leave the panel alone.
         /// </summary>
-        void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        void dgvMember_SelectionChanged(object sender, EventArgs e)
         {
             if (dgvMember.SelectedRows.Count == 1 && fil == 1)
             {
@@ -89,7 +89,7 @@ namespace CymeVik
         /// Stores the clicked row index so that celldoubleclick and the Previous/Next buttons all
         /// work from the same position.
         /// </summary>
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvMember_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             index = dgvMember.CurrentRow.Index;
             celldoubleclick();
@@ -199,7 +199,7 @@ namespace CymeVik
             panel1Display.Visible = false;
             dgvMember.ClearSelection();
         }
-        private void dataGridView1_Leave(object sender, EventArgs e)
+        private void dgvMember_Leave(object sender, EventArgs e)
         {
             panel1Display.Visible = false;
         }
@@ -401,7 +401,7 @@ namespace CymeVik
         /// Runs after each family rebind. These column names must exist in the Family query result,
         /// or the indexer throws.
         /// </summary>
-        private void dataGridView2_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvFamily_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             dgvFamily.Columns["bdate"].Visible = false;
             dgvFamily.Columns["adate"].Visible = false;
@@ -421,7 +421,7 @@ namespace CymeVik
         /// <summary>
         /// Once a cell of the last family row is edited, a blank row follows it for the next member.
         /// </summary>
-        private void dataGridView2_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void dgvFamily_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == dgvFamily.Rows.Count - 1)
                 dt_grid_Family.Rows.Add(dt_grid_Family.NewRow());
@@ -450,7 +450,7 @@ namespace CymeVik
 
             KeyPreview = false;
         }
-        private void txtMobile1STD_Leave(object sender, EventArgs e)
+        private void txtBirthdate_Leave(object sender, EventArgs e)
         {
             if (txtBirthdate.Value > DateTime.Now)
             {
@@ -464,7 +464,7 @@ namespace CymeVik
         /// (126) are swallowed, because '~' separates company and city and quotes end up in SQL
         /// text.
         /// </summary>
-        private void AddressBook_KeyPress(object sender, KeyPressEventArgs e)
+        private void Members_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)27)
             {
@@ -484,7 +484,7 @@ namespace CymeVik
                 e.Handled = true;
             }
         }
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btImport_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             // Only users of type Admin or Main may import. Here the type is compared untrimmed,
@@ -599,7 +599,7 @@ namespace CymeVik
         /// DBM.auto_complete runs on close, so any data it refreshes includes edits made on this
         /// form.
         /// </summary>
-        private void AddressBook_FormClosing(object sender, FormClosingEventArgs e)
+        private void Members_FormClosing(object sender, FormClosingEventArgs e)
         {
             DBM.auto_complete();
         }
@@ -607,7 +607,7 @@ namespace CymeVik
         /// Exports the grid's current rows. This assumes the DataSource is a DataTable, as every
         /// SelectMethod binding here provides. The wait cursor is not reset on either early return.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btExport_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             if ((DBM.str_usertype.Trim() != "Admin") && (DBM.str_usertype.Trim() != "Main"))//If User isnt Admin or Main

@@ -26,9 +26,9 @@ namespace CymeVik
         private Label lblResTaluka;
         private TextBox txtRtaluka;
         private TextBox txtRdist;
-        private Button button5;
+        private Button btResidenceReturn;
         private CheckBox chkDefault;
-        private Button button6;
+        private Button btResidenceClear;
         private TextBox txtRAdd3;
         private Label label39;
         private Label label41;
@@ -171,10 +171,10 @@ namespace CymeVik
         private Button btSearchReport;
         private Button btSearch;
         private Button btSearchClear;
-        private Button button2;
+        private Button btExport;
         private Panel panelPrintlabel;
         private TextBox txtStickerStart;
-        private Label lblReprotType;
+        private Label lblReportType;
         private Label lblStickerStart;
         private Label label20;
         private Label label22;
@@ -197,13 +197,13 @@ namespace CymeVik
         private TextBox txtsanuincome;
         private ContextMenuStrip cms;
         private ToolStripMenuItem contactListToolStripMenuItem;
-        private ToolStripMenuItem conatctListToolStripMenuItem;
+        private ToolStripMenuItem contactListFullToolStripMenuItem;
         private ToolStripMenuItem contactListShortToolStripMenuItem;
         private ToolStripMenuItem stickerSheetToolStripMenuItem;
-        private ToolStripMenuItem sticker3X8WithCountryToolStripMenuItem1;
-        private ToolStripMenuItem sticker3X8WithTalukaToolStripMenuItem1;
-        private ToolStripMenuItem sticker2X8WithCountryToolStripMenuItem1;
-        private ToolStripMenuItem sticker2X8WithTalukaToolStripMenuItem1;
+        private ToolStripMenuItem sticker3X8WithCountryToolStripMenuItem;
+        private ToolStripMenuItem sticker3X8WithTalukaToolStripMenuItem;
+        private ToolStripMenuItem sticker2X8WithCountryToolStripMenuItem;
+        private ToolStripMenuItem sticker2X8WithTalukaToolStripMenuItem;
         private ToolStripMenuItem coverToolStripMenuItem;
         private ToolStripMenuItem coverType1ToolStripMenuItem;
         private ToolStripMenuItem coverType2ToolStripMenuItem;
@@ -250,7 +250,7 @@ namespace CymeVik
             InitializeComponent();
         }
 
-        private void Membars_Load(object sender, EventArgs e)
+        private void Members_Load(object sender, EventArgs e)
         {
             // DBM.auto_load and DBM.auto_complete run before fillauto and the default-field
             // assignments, because those read DBM.auto_* collections and DBM.d* values that these
@@ -378,7 +378,7 @@ namespace CymeVik
         /// Hides the residence panel and re-enables pnDetails; this is the only exit shown for that
         /// panel.
         /// </summary>
-        private void button5_Click(object sender, EventArgs e)
+        private void btResidenceReturn_Click(object sender, EventArgs e)
         {
             PanelResidence.Visible = false;
             pnDetails.Enabled = true;
@@ -388,7 +388,7 @@ namespace CymeVik
         /// DBM.Reset clears only the controls inside the residence panel and leaves the main
         /// address fields untouched.
         /// </summary>
-        private void button6_Click(object sender, EventArgs e)
+        private void btResidenceClear_Click(object sender, EventArgs e)
         {
             DBM.Reset(PanelResidence.Controls);
         }
@@ -397,7 +397,7 @@ namespace CymeVik
         /// Shows the family panel over the details. pnDetails stays disabled until btFamilyReturn
         /// is used.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btFamilyDetail_Click(object sender, EventArgs e)
         {
             panelFamily.Visible = true;
             panelFamily.Location = new System.Drawing.Point(100, 35);

@@ -320,9 +320,9 @@ namespace CymeVik
             this.dgvSMS.SelectionMode = global::System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSMS.Size = new global::System.Drawing.Size(370, 299);
             this.dgvSMS.TabIndex = 8;
-            this.dgvSMS.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
-            this.dgvSMS.SelectionChanged += new global::System.EventHandler(this.dataGridView1_SelectionChanged);
-            this.dgvSMS.UserDeletingRow += new global::System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridView1_UserDeletingRow);
+            this.dgvSMS.DataBindingComplete += new global::System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvSMS_DataBindingComplete);
+            this.dgvSMS.SelectionChanged += new global::System.EventHandler(this.dgvSMS_SelectionChanged);
+            this.dgvSMS.UserDeletingRow += new global::System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvSMS_UserDeletingRow);
             this.dgvSMS.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.dgvSMS_KeyDown);
             // 
             // SMSTemplates

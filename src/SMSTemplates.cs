@@ -130,7 +130,7 @@ namespace CymeVik
             this.txtSMSName.Focus();
         }
 
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void dgvSMS_SelectionChanged(object sender, EventArgs e)
         {
             if (dgvSMS.SelectedRows.Count > 0)
             {
@@ -147,7 +147,7 @@ namespace CymeVik
             }
         }
 
-        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvSMS_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             dgvSMS.Columns[0].Visible = false;
             // Binding selects a row by default, which would fill the form and turn the next save
@@ -171,7 +171,7 @@ namespace CymeVik
             }
         }
 
-        private void dataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        private void dgvSMS_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             if (dgvSMS.SelectedRows.Count > 0 && DBM.Box_confirm("Do you want to delete this Cast?") == "Yes")
             {
@@ -191,7 +191,7 @@ namespace CymeVik
             if (e.KeyCode == Keys.Delete && dgvSMS.SelectedRows.Count > 0)
             {
                 e.Handled = true;
-                dataGridView1_UserDeletingRow(dgvSMS, new DataGridViewRowCancelEventArgs(dgvSMS.SelectedRows[0]));
+                dgvSMS_UserDeletingRow(dgvSMS, new DataGridViewRowCancelEventArgs(dgvSMS.SelectedRows[0]));
             }
         }
 

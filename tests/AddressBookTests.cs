@@ -214,13 +214,13 @@ namespace CymeVik.Tests
             Get<RadioButton>(book, "VisitingCard").Checked = true;
             Assert.True(shown("txtAdd1") && shown("txtEmail"));
             Assert.False(shown("txtCast") || shown("txtBirthdate"));
-            Get<RadioButton>(book, "radioButton1").Checked = true;
+            Get<RadioButton>(book, "BirthdayAnniversary").Checked = true;
             Assert.False(shown("txtAdd1") || shown("txtOffice1"));
             Assert.Equal(new Point(105, 180), Get<Control>(book, "txtBirthdate").Location);
-            Get<RadioButton>(book, "radioButton2").Checked = true;
+            Get<RadioButton>(book, "OfficeAddress").Checked = true;
             Assert.True(shown("txtAdd1") && shown("txtOffice1"));
             Assert.False(shown("txtName2") || shown("txtBirthdate"));
-            Get<RadioButton>(book, "radioButton3").Checked = true;
+            Get<RadioButton>(book, "AllFields").Checked = true;
             Assert.True(shown("txtName2") && shown("txtBirthdate") && shown("txtCast"));
         }
 
@@ -234,7 +234,7 @@ namespace CymeVik.Tests
 
             Type(book, "txtSalut", "Mr.", "txtName1", "Kiran");
             Assert.Contains("no rights to Add or Modify", Click(book, "btProcess").Single().Text);
-            Assert.Contains("no rights to Export", Click(book, "button2").Single().Text);
+            Assert.Contains("no rights to Export", Click(book, "btExport").Single().Text);
             Assert.Equal(1, Query("select * from AddressBook").Rows.Count);
         }
 

@@ -12,7 +12,7 @@ namespace CymeVik.Tests
     {
         ImportfromExcel OpenImport(Form window)
         {
-            Click(window, "button1");
+            Click(window, "btImport");
             return Main.MdiChildren.OfType<ImportfromExcel>().Last();
         }
 
@@ -25,7 +25,7 @@ namespace CymeVik.Tests
             AddressBook book = Open<AddressBook>("addressBookToolStripMenuItem");
             Type(book, "txtSCity", "Pune");
             Click(book, "btSearch");
-            string file = Click(book, "button2").Single().Text.Replace("Exported to ", "");
+            string file = Click(book, "btExport").Single().Text.Replace("Exported to ", "");
             try
             {
                 using (ExcelPackage workbook = new ExcelPackage(new FileInfo(file)))

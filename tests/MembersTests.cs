@@ -120,7 +120,7 @@ namespace CymeVik.Tests
             Members members = Window();
             Type(members, "txtName1", "Sunil");
             Assert.Contains("no rights to Add or Modify", Click(members, "btProcess").Single().Text);
-            Assert.Contains("no rights to Add or Modify", Click(members, "button1").Single().Text);
+            Assert.Contains("no rights to Add or Modify", Click(members, "btImport").Single().Text);
             Assert.Empty(Main.MdiChildren.OfType<ImportfromExcel>());
             Assert.Equal(0, Query("select * from AddressBook").Rows.Count);
         }

@@ -22,10 +22,10 @@ namespace CymeVik.Tests
         [Theory]
         [InlineData(false, "printDetailsToolStripMenuItem", "Address Book Details"), InlineData(false, "fullListToolStripMenuItem", "Contact List"), InlineData(false, "shortListToolStripMenuItem", "Contact List (Short)")]
         [InlineData(false, "type1ToolStripMenuItem", "Cover Type 1"), InlineData(false, "type2ToolStripMenuItem", "Cover Type 2"), InlineData(false, "type3ToolStripMenuItem", "Cover Type 3"), InlineData(false, "type4ToolStripMenuItem", "Cover Type 4")]
-        [InlineData(false, "x8WithCountryToolStripMenuItem", "Sticker Sheet 3 x 8"), InlineData(false, "x8WithTalukaToolStripMenuItem", "Sticker Sheet 3 x 8 (Taluka)"), InlineData(false, "toolStripMenuItem4", "Sticker Sheet 2 x 8"), InlineData(false, "x8WithTalukaToolStripMenuItem1", "Sticker Sheet 2 x 8 (Taluka)")]
-        [InlineData(true, "diaryToolStripMenuItem", "Address Book Details"), InlineData(true, "conatctListToolStripMenuItem", "Contact List"), InlineData(true, "contactListShortToolStripMenuItem", "Contact List (Short)")]
+        [InlineData(false, "sticker3X8WithCountryToolStripMenuItem", "Sticker Sheet 3 x 8"), InlineData(false, "sticker3X8WithTalukaToolStripMenuItem", "Sticker Sheet 3 x 8 (Taluka)"), InlineData(false, "sticker2X8WithCountryToolStripMenuItem", "Sticker Sheet 2 x 8"), InlineData(false, "sticker2X8WithTalukaToolStripMenuItem", "Sticker Sheet 2 x 8 (Taluka)")]
+        [InlineData(true, "diaryToolStripMenuItem", "Address Book Details"), InlineData(true, "contactListFullToolStripMenuItem", "Contact List"), InlineData(true, "contactListShortToolStripMenuItem", "Contact List (Short)")]
         [InlineData(true, "coverType1ToolStripMenuItem", "Cover Type 1"), InlineData(true, "coverType2ToolStripMenuItem", "Cover Type 2"), InlineData(true, "coverType3ToolStripMenuItem", "Cover Type 3"), InlineData(true, "coverType4ToolStripMenuItem", "Cover Type 4")]
-        [InlineData(true, "sticker3X8WithCountryToolStripMenuItem1", "Sticker Sheet 3 x 8"), InlineData(true, "sticker3X8WithTalukaToolStripMenuItem1", "Sticker Sheet 3 x 8 (Taluka)"), InlineData(true, "sticker2X8WithCountryToolStripMenuItem1", "Sticker Sheet 2 x 8"), InlineData(true, "sticker2X8WithTalukaToolStripMenuItem1", "Sticker Sheet 2 x 8 (Taluka)")]
+        [InlineData(true, "sticker3X8WithCountryToolStripMenuItem", "Sticker Sheet 3 x 8"), InlineData(true, "sticker3X8WithTalukaToolStripMenuItem", "Sticker Sheet 3 x 8 (Taluka)"), InlineData(true, "sticker2X8WithCountryToolStripMenuItem", "Sticker Sheet 2 x 8"), InlineData(true, "sticker2X8WithTalukaToolStripMenuItem", "Sticker Sheet 2 x 8 (Taluka)")]
         public void EachReportItemPreviewsTheListedRows(bool members, string item, string title)
         {
             Insert("AddressBook", "Name1", "Ravi", "Company", "Zeta Ltd");
@@ -66,8 +66,8 @@ namespace CymeVik.Tests
         }
 
         [Theory]
-        [InlineData(false, "x8WithCountryToolStripMenuItem"), InlineData(false, "x8WithTalukaToolStripMenuItem"), InlineData(false, "toolStripMenuItem4"), InlineData(false, "x8WithTalukaToolStripMenuItem1")]
-        [InlineData(true, "sticker3X8WithCountryToolStripMenuItem1"), InlineData(true, "sticker3X8WithTalukaToolStripMenuItem1"), InlineData(true, "sticker2X8WithCountryToolStripMenuItem1"), InlineData(true, "sticker2X8WithTalukaToolStripMenuItem1")]
+        [InlineData(false, "sticker3X8WithCountryToolStripMenuItem"), InlineData(false, "sticker3X8WithTalukaToolStripMenuItem"), InlineData(false, "sticker2X8WithCountryToolStripMenuItem"), InlineData(false, "sticker2X8WithTalukaToolStripMenuItem")]
+        [InlineData(true, "sticker3X8WithCountryToolStripMenuItem"), InlineData(true, "sticker3X8WithTalukaToolStripMenuItem"), InlineData(true, "sticker2X8WithCountryToolStripMenuItem"), InlineData(true, "sticker2X8WithTalukaToolStripMenuItem")]
         public void AStickerSheetStartsAtTheGivenLabel(bool members, string item)
         {
             Insert("AddressBook", "Name1", "Ravi", "Company", "Zeta", "CCode", "91", "Mobile1", "9876543210", "Mobile2", "9123456780", "STD", "20", "Office", "5550000");
