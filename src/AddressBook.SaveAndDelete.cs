@@ -368,13 +368,9 @@ namespace CymeVik
             txtBloodGroup.Text = "";
             txtMobileName2.Text = "";
 
-            // Both date pickers return to 1900/01/01, which is the value the save logic compares
-            // against _dtDefault.
-            txtBirthdate.Value = Convert.ToDateTime("1900/01/01");
-            txtAnniversary.Value = Convert.ToDateTime("1900/01/01");
-
-            txtBirthdate.Value = Convert.ToDateTime("01/01/1900");
-            txtAnniversary.Value = Convert.ToDateTime("01/01/1900");
+            // Both date pickers return to _dtDefault, the value the save logic compares against.
+            txtBirthdate.Value = _dtDefault;
+            txtAnniversary.Value = _dtDefault;
             txtCity.Text = DBM.dcity;
             txtMobile1STD.Text = DBM.dccode;
             txtState.Text = DBM.dstate ;
@@ -392,7 +388,6 @@ namespace CymeVik
             DBM.Reset(PanelResidence.Controls);
             // The web field starts with a URL prefix rather than blank.
             if (txtWeb != null) { txtWeb.Text = "http://www."; }
-            AId = 0;
             AId = 0;
             DBM.mem_id = 0;
             DBM.flg = 0;

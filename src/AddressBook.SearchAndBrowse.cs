@@ -216,8 +216,8 @@ namespace CymeVik
             DBM.Reset(panel6.Controls);
             // This sets the date pickers back to the 1900-01-01 "no filter" value that
             // btSearch_Click checks for.
-            txtSBirthdate.Value = Convert.ToDateTime("01/01/1900");
-            txtSAnniversary.Value = Convert.ToDateTime("01/01/1900"); 
+            txtSBirthdate.Value = _dtDefault;
+            txtSAnniversary.Value = _dtDefault;
             lblCount.Text = "0";
             Fillgrid();
             search = false;
@@ -248,10 +248,9 @@ namespace CymeVik
                     + "%' or  a.resdist like '%" + MSearch + "%' or a.resstate like '%" + MSearch + "%' or a.rescountry like '%" + MSearch + "%' or a.respinzip like '%" + MSearch + "%' or a.comment like '%" + MSearch
                     + "%' or f.fm_name  like '%" + MSearch + "%' or f.fm_relation  like '%" + MSearch + "%' or f.fm_ccode  like '%" + MSearch + "%' or  f.fm_mobile  like '%" + MSearch + "%'  ";
                 DBM.con_open_Main();
-                DataTable _dt = new DataTable();
                 // The left join to family lets a family member's name or mobile find the contact.
                 // distinct lists a contact with several matching family rows once.
-                _dt = DBM.SelectMethod("Main", "select distinct a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where " + srch + " order by a.mem_id desc");
+                DataTable _dt = DBM.SelectMethod("Main", "select distinct a.* from AddressBook as a left join family as f on a.mem_id = f.mem_id where " + srch + " order by a.mem_id desc");
                 dgvAddressBookView.DataSource = _dt;
             }
             else
@@ -356,8 +355,7 @@ namespace CymeVik
                 if (srch.Length != 0)
                 {
                     DBM.con_open_Main();
-                    DataTable _dt = new DataTable();
-                    _dt = DBM.SelectMethod("Main", "select * from AddressBook  where " + srch + " order by mem_id desc");
+                    DataTable _dt = DBM.SelectMethod("Main", "select * from AddressBook  where " + srch + " order by mem_id desc");
                     dgvAddressBookView.DataSource = _dt;
                 }
             
@@ -375,8 +373,7 @@ namespace CymeVik
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             fil = 0;
-            int temp = tabControl1.SelectedIndex;
-            if (temp == 1)
+            if (tabControl1.SelectedIndex == 1)
             {
               panel1Display.Visible = false;
             }

@@ -89,13 +89,9 @@ namespace CymeVik
                     //
                     // xrlbl_cmp_name
                     // 
-                    DevExpress.XtraReports.UI.XRLabel xrLabel69 = new DevExpress.XtraReports.UI.XRLabel();
-                    xrLabel69.WidthF = 749;
+                    XRLabel xrlbl_cmp_name = new XRLabel();
+                    xrlbl_cmp_name.WidthF = 749;
                     {
-                        //
-                        // xrlbl_cmp_name
-                        // 
-                        XRLabel xrlbl_cmp_name = xrLabel69;
                         xrlbl_cmp_name.DataBindings.Add("Text", null, DBM.str_cmp_Name.Trim());
                         rptheaderband1.Controls.Add(xrlbl_cmp_name);
                     }
@@ -178,13 +174,9 @@ namespace CymeVik
                     //
                     // xrlbl_cmp_name
                     // 
-                    DevExpress.XtraReports.UI.XRLabel xrLabel69 = new DevExpress.XtraReports.UI.XRLabel();
-                    xrLabel69.WidthF = 749;
+                    XRLabel xrlbl_cmp_name = new XRLabel();
+                    xrlbl_cmp_name.WidthF = 749;
                     {
-                        //
-                        // xrlbl_cmp_name
-                        // 
-                        XRLabel xrlbl_cmp_name = xrLabel69;
                         xrlbl_cmp_name.DataBindings.Add("Text", null, DBM.str_cmp_Name.Trim());
                         rptheaderband1.Controls.Add(xrlbl_cmp_name);
                     }

@@ -358,10 +358,8 @@ namespace CymeVik
             txtMobileName2.Text = "";
             // Both date formats are assigned in turn. The last pair decides the value that is
             // kept, and that value is the "unset" marker compared with dt_default when saving.
-            txtBirthdate.Value = Convert.ToDateTime("1900/01/01");//Default Memorial Day or Birth Day of MEmbers
-            txtAnniversary.Value = Convert.ToDateTime("1900/01/01");//Default Memorial Day or Birth Day of MEmbers
-            txtBirthdate.Value = Convert.ToDateTime("01/01/1900");//Default Memorial Day or Birth Day of MEmbers
-            txtAnniversary.Value = Convert.ToDateTime("01/01/1900"); //Default Memorial Day or Birth Day of MEmbers
+            txtBirthdate.Value = dt_default;//Default Memorial Day or Birth Day of MEmbers
+            txtAnniversary.Value = dt_default;//Default Memorial Day or Birth Day of MEmbers
             txtFinancialDonation.Text = "";
             txtSuppService.Text = "";
             txtYourSkill.Text = "";

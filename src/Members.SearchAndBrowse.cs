@@ -209,8 +209,8 @@ namespace CymeVik
             // The dates go back to the 1900 "not set" value that btSearch ignores.
             fil = 0;
             DBM.Reset(panel6.Controls);
-            txtSBirthdate.Value = Convert.ToDateTime("01/01/1900");
-            txtSAnniversary.Value = Convert.ToDateTime("01/01/1900");
+            txtSBirthdate.Value = dt_default;
+            txtSAnniversary.Value = dt_default;
             lblCount.Text = "0";
             fillgrid();
             search = false;
@@ -344,11 +344,11 @@ namespace CymeVik
                 string Birthdate, Anniversary;
                 Birthdate = txtSBirthdate.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                 Anniversary = txtSAnniversary.Value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
-                if (txtSBirthdate.Value.Date != new DateTime(1900, 1, 1))
+                if (txtSBirthdate.Value.Date != dt_default)
                 {
                     Where += " and birthdate = #" + Birthdate + "#";
                 }
-                if (txtSAnniversary.Value.Date != new DateTime(1900, 1, 1))
+                if (txtSAnniversary.Value.Date != dt_default)
                 {
                     Where += " and anniversary = #" + Anniversary + "#";
                 }
