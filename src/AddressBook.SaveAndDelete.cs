@@ -230,7 +230,6 @@ namespace CymeVik
                             // characters by keeping the first 70. Shorter labels pass through as
                             // they are.
                             if (name1.Length > 70) { name1 = name1.Remove(70); }
-                            string mobile = dr["FM_Mobile"].ToString().Trim();
                             string fdate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), ndate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                             string dt1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
@@ -300,7 +299,6 @@ namespace CymeVik
                     {
                         string name1 = dr["fM_Name"].ToString().Trim() + " ~ " + txtName1.Text.Trim() + " ~ " + txtCompany.Text.Trim();
                         if (name1.Length > 70) { name1 = name1.Remove(70); }
-                        string mobile = dr["FM_Mobile"].ToString().Trim();
 
                         string fdate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), ndate = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         string dt1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), da1 = _dtDefault.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);

@@ -193,7 +193,7 @@ namespace CymeVik
                                 str = str.Remove(70);
                             }
 
-                            string strName1 = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            string strFMBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                             string strAnniversary = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                             string strBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                             string stradate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
@@ -204,7 +204,7 @@ namespace CymeVik
                                 // cell leaves both at dt_default. A non-empty value that is not a
                                 // date makes Convert.ToDateTime throw after the member row is
                                 // already written.
-                                strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                                strFMBirthdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                                 strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
                             if (dr["FM_Anniversary"].ToString().Trim() != "")
@@ -213,7 +213,7 @@ namespace CymeVik
                                 stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                             }
                             DBM.ExecuteMethod("Main", "Insert into Family (mem_id,FM_Name,FM_Relation,FM_Birthdate,FM_Anniversary,FM_CCode,FM_Mobile,name1,bdate,adate,BloodGroup,Education,Occupation) values ('" + ID + "','" + SqlEscape(dr["FM_Name"])
-                                + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strName1 + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])
+                                + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strFMBirthdate + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])
                                 + "','" + SqlEscape(str) + "',#" + strBirthdate + "#,#" + stradate + "#,'" + SqlEscape(dr["BloodGroup"]) + "','" + SqlEscape(dr["Education"]) + "','" + SqlEscape(dr["Occupation"]) + "')");
                         }
                     }
@@ -282,13 +282,13 @@ namespace CymeVik
                             str = str.Remove(70);
                         }
 
-                        string strName1 = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        string strFMBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         string strAnniversary = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         string strBirthdate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         string stradate = dt_default.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         if (dr["FM_Birthdate"].ToString().Trim() != "")
                         {
-                            strName1 = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                            strFMBirthdate = Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                             strBirthdate = "1752" + Convert.ToDateTime(dr["FM_Birthdate"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
                         if (dr["FM_Anniversary"].ToString().Trim() != "")
@@ -297,7 +297,7 @@ namespace CymeVik
                             stradate = "1752" + Convert.ToDateTime(dr["FM_Anniversary"].ToString().Trim()).ToString("/MM/dd", CultureInfo.InvariantCulture);
                         }
                         DBM.ExecuteMethod("Main", "Insert into Family (mem_id,FM_Name,FM_Relation,FM_Birthdate,FM_Anniversary,FM_CCode,FM_Mobile,name1,bdate,adate,BloodGroup,Education,Occupation) values ('" + strMem_ID + "','" + SqlEscape(dr["FM_Name"])
-                            + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strName1 + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])
+                            + "','" + SqlEscape(dr["FM_Relation"]) + "',#" + strFMBirthdate + "#,#" + strAnniversary + "#,'" + SqlEscape(dr["FM_CCode"]) + "','" + SqlEscape(dr["FM_Mobile"])
                             + "','" + SqlEscape(str) + "',#" + strBirthdate + "#,#" + stradate + "#,'" + SqlEscape(dr["BloodGroup"]) + "','" + SqlEscape(dr["Education"]) + "','" + SqlEscape(dr["Occupation"]) + "')");
                     }
                 }

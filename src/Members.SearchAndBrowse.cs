@@ -635,8 +635,7 @@ namespace CymeVik
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             fil = 0;
-            int p = tabControl1.SelectedIndex;
-            if (p == 1)
+            if (tabControl1.SelectedIndex == 1)
             {
                 panel1Display.Visible = false;
             }

@@ -16,13 +16,12 @@ namespace CymeVik
 
         private void txtSMSText_TextChanged(object sender, EventArgs e)
         {
-            int Chars1 = Convert.ToInt32(txtSMSText.Text.Length.ToString());
-            int Chars2 = Chars1;
+            int Chars = txtSMSText.Text.Length;
             // Each 160 characters or part of one counts as one credit: 0 chars gives 1, 160
             // gives 1, 161 gives 2, 500 gives 4. The credit label is hidden, so only the count
             // shows.
-            int Credits = Math.Max(1, (Chars2 + 159) / 160);
-            lblChar.Text = Chars2.ToString();
+            int Credits = Math.Max(1, (Chars + 159) / 160);
+            lblChar.Text = Chars.ToString();
             lblCredit.Text = Credits.ToString();
         }
 
@@ -88,8 +87,6 @@ namespace CymeVik
                     this.txtSMSName.Focus();
                     return;
                 }
-
-                int RowIndex = dgvSMS.SelectedRows[0].Index;
 
                 DBM.con_open_Main();
                 DBM.ExecuteMethod("Main", "update SMS_Templates set SMS_Name = '" + txtSMSName.Text.Trim().Replace("'", "''") + "', SMS_Text = '" + txtSMSText.Text.Trim().Replace("'", "''") + "' where SMS_Tmp_ID = " + dgvSMS.SelectedRows[0].Cells[0].Value);
