@@ -509,14 +509,14 @@ namespace CymeVik
 
         private void AddressBook_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 27 is Escape and closes the form. 13 is Enter and moves to the next control. 39
-            // (apostrophe) and 126 (tilde) are blocked from being typed.
-            if (e.KeyChar == Convert.ToChar(27))
+            // Escape closes the form and Enter moves to the next control. 39 (apostrophe) and 126
+            // (tilde) are blocked from being typed.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 Close();
             }
 
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Mono's SendKeys does nothing on X11, so the next control is selected directly.
                 SelectNextControl(ActiveControl, true, true, true, true);

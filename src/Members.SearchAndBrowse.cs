@@ -466,11 +466,11 @@ namespace CymeVik
         /// </summary>
         private void Members_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Mono's SendKeys does nothing on X11, so the next control is selected directly.
                 SelectNextControl(ActiveControl, true, true, true, true);

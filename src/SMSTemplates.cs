@@ -27,7 +27,7 @@ namespace CymeVik
 
         private void SMSTemplates_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }
